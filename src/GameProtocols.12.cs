@@ -155,7 +155,7 @@ namespace game.service.data
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								// Passing null makes the nested reader build a fresh element. A
 								// repeated entry never merges into an earlier one.
-								StructWorldEventsStats item = GameProtocols.Read(null, reader);
+								StructWorldEventsStats item = GameProtocols.Read((StructWorldEventsStats)null, reader);
 								ProtoReader.EndSubItem(token, reader);
 								list.Add(item);
 							}

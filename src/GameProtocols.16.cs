@@ -132,7 +132,7 @@ namespace game.service.data {
         // Compares against zero, the default that is left off the wire; a zero id is therefore
         // indistinguishable from an absent one.
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           // WriteInt32 uses plain varint encoding, so a negative id takes ten bytes on the wire
           // rather than being zigzag encoded.
           ProtoWriter.WriteInt32(number, writer);
@@ -194,7 +194,7 @@ namespace game.service.data {
         // included, is written as a varint.
         int number = message.TowerLayer;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -202,7 +202,7 @@ namespace game.service.data {
       {
         int number = message.TowerMaxLayer;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -210,7 +210,7 @@ namespace game.service.data {
       {
         int number = message.TowerCoin;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -218,7 +218,7 @@ namespace game.service.data {
       {
         int number = message.TowerResetTimes;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -226,7 +226,7 @@ namespace game.service.data {
       {
         int number = message.TowerResetFreeTimes;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -234,7 +234,7 @@ namespace game.service.data {
       {
         int number = message.TowerGetRewardFlg;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -242,7 +242,7 @@ namespace game.service.data {
       {
         int number = message.TowerFastFightStartTime;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -342,7 +342,7 @@ namespace game.service.data {
       {
         int number = message.CharacterId;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -399,7 +399,7 @@ namespace game.service.data {
       {
         int number = message.TeamFightResidue;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -407,7 +407,7 @@ namespace game.service.data {
       {
         int number = message.TeamResetResidue;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -415,7 +415,7 @@ namespace game.service.data {
       {
         int number = message.TeamResetFreeResidue;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -484,7 +484,7 @@ namespace game.service.data {
       {
         int number = message.CharacterId;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -496,7 +496,7 @@ namespace game.service.data {
         } else {
           List<int> list = (List<int>)pets;
           foreach (int pet in list) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pet, writer);
           }
         }
@@ -536,7 +536,7 @@ namespace game.service.data {
               // Packed form: the block's length bounds the loop, and HasSubValue turns false once
               // that length is used up.
               SubItemToken token = ProtoReader.StartSubItem(reader);
-              while (ProtoReader.HasSubValue(WireType.Varint, reader))
+              while (ProtoReader.HasSubValue(WireType.Variant, reader))
                 pets.Add(reader.ReadInt32());
               ProtoReader.EndSubItem(token, reader);
             }
@@ -580,7 +580,7 @@ namespace game.service.data {
       {
         int number = message.GetPetSoul;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -633,7 +633,7 @@ namespace game.service.data {
       {
         int number = message.CharacterId;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -690,7 +690,7 @@ namespace game.service.data {
       {
         int number = message.Hp;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -698,7 +698,7 @@ namespace game.service.data {
       {
         int number = message.Attack;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -706,7 +706,7 @@ namespace game.service.data {
       {
         int number = message.AtkDef;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -714,7 +714,7 @@ namespace game.service.data {
       {
         int number = message.AtkMcDef;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -722,7 +722,7 @@ namespace game.service.data {
       {
         int number = message.Cri;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -730,7 +730,7 @@ namespace game.service.data {
       {
         int number = message.Dodge;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }
@@ -738,7 +738,7 @@ namespace game.service.data {
       {
         int number = message.CyLevel;
         if (number != global::System.Int32.Parse("0")) {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
           ProtoWriter.WriteInt32(number, writer);
         } else {
         }

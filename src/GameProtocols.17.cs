@@ -164,12 +164,12 @@ namespace game.service.data {
             }
             int uId = instance.UserId;
             if (uId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(uId, dest);
             }
             int cId = instance.CharacterId;
             if (cId != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cId, dest);
             }
             // The preserved unknown fields go after the known ones, so a message read from a newer
@@ -306,7 +306,7 @@ namespace game.service.data {
             }
             int cId = instance.CharacterId;
             if (cId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cId, dest);
             }
             // Each list element gets its own field-2 header and length-delimited body. A null list
@@ -364,7 +364,7 @@ namespace game.service.data {
                                 SubItemToken subToken1 = ProtoReader.StartSubItem(source);
                                 // Each element starts from null, so every item is a fresh
                                 // StructSellItem and is never merged with a previous one.
-                                StructSellItem tmpSellItem1 = Read(null, source);
+                                StructSellItem tmpSellItem1 = Read((StructSellItem)null, source);
                                 ProtoReader.EndSubItem(subToken1, source);
                                 lsTmp0.Add(tmpSellItem1);
                             } while (source.TryReadFieldHeader(Tag1));
@@ -400,12 +400,12 @@ namespace game.service.data {
             // receives neither field keeps its defaults, which look like a zero result.
             int cOin = instance.Coin;
             if (cOin != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cOin, dest);
             }
             int sRR = instance.StrengthenReturn;
             if (sRR != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(sRR, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -471,14 +471,14 @@ namespace game.service.data {
             }
             int cId = instance.CharacterId;
             if (cId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cId, dest);
             }
             // TalkType 0 is omitted like any other zero int, so 0 must stay the meaning of the
             // default talk type on both sides.
             int tType = instance.TalkType;
             if (tType != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tType, dest);
             }
             string talkMsg1 = instance.TalkMsg;
@@ -612,36 +612,36 @@ namespace game.service.data {
             }
             int cId = instance.CharacterId;
             if (cId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cId, dest);
             }
             // Each sell option is an int sent only when it is non-zero. Zero means the option is
             // unset, and it is also the value a reader sees when the field is absent.
             int white = instance.SellWhiteEquip;
             if (white != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(white, dest);
             }
             int green = instance.SellGreenEquip;
             if (green != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(green, dest);
             }
             // SellBluEquip is the property name as it stands. Field 4 must stay paired with it on
             // both the write side and the read side.
             int blue = instance.SellBluEquip;
             if (blue != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(blue, dest);
             }
             int purple = instance.SellPurpleEquip;
             if (purple != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(purple, dest);
             }
             int notJob = instance.SellNotJobEquip;
             if (notJob != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(notJob, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -784,7 +784,7 @@ namespace game.service.data {
             }
             int cID = instance.CharacterId;
             if (cID != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cID, dest);
             }
             // SkillId is written unpacked, as one varint record with its own field-2 header per
@@ -795,13 +795,13 @@ namespace game.service.data {
                 List<int>.Enumerator enumerator1 = sKID.GetEnumerator();
                 while (enumerator1.MoveNext()) {
                     int current = enumerator1.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
             int sKTYP = instance.SkillType;
             if (sKTYP != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(sKTYP, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -848,7 +848,7 @@ namespace game.service.data {
                                 // In the packed form, HasSubValue returns false at the end of the
                                 // block's length, so a packed block of zero length adds no
                                 // elements.
-                                while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+                                while (ProtoReader.HasSubValue(WireType.Variant, source)) {
                                     tmpSkillId1.Add(source.ReadInt32());
                                 }
                                 // EndSubItem checks that the packed block was read to exactly its

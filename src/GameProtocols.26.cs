@@ -199,31 +199,31 @@ namespace game.service.data
             value4 = c__0.Type;
             // Field numbers 1 to 9 here must match the case labels in the matching Read, or values
             // will land on the wrong members.
-            if (value4 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value4, s__1); }
+            if (value4 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value4, s__1); }
             int value5 = (default(int));
             value5 = c__0.HaveTwoValue;
-            if (value5 != (default(int))) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value5, s__1); }
+            if (value5 != (default(int))) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value5, s__1); }
             int value6 = (default(int));
             value6 = c__0.MinValue;
-            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value6, s__1); }
+            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value6, s__1); }
             int value7 = (default(int));
             value7 = c__0.MaxValue;
-            if (value7 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value7, s__1); }
+            if (value7 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value7, s__1); }
             int value8 = (default(int));
             value8 = c__0.MinTempletValue;
-            if (value8 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value8, s__1); }
+            if (value8 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value8, s__1); }
             int value9 = (default(int));
             value9 = c__0.MaxTempletValue;
-            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value9, s__1); }
+            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value9, s__1); }
             int value10 = (default(int));
             value10 = c__0.AttributeStar;
-            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value10, s__1); }
+            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value10, s__1); }
             int value11 = (default(int));
             value11 = c__0.MinTempletValue2;
-            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value11, s__1); }
+            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value11, s__1); }
             int value12 = (default(int));
             value12 = c__0.MaxTempletValue2;
-            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value12, s__1); }
+            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value12, s__1); }
             // Re-emits any unknown fields kept by Read, after all the known fields.
             ProtoWriter.AppendExtensionData(c__0, s__1);
         }
@@ -294,32 +294,32 @@ namespace game.service.data
             if (c__0.GetType() != typeof(StructBattlefieldUserInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(StructBattlefieldUserInfo), c__0.GetType()); }
             int value6 = (default(int));
             value6 = c__0.RoleId;
-            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value6, s__1); }
+            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value6, s__1); }
             string value7 = (default(string));
             value7 = c__0.RoleName;
             // Null and empty names are both left out, so the reader cannot tell them apart.
             if (value7 != null) { if (value7 != "") { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, s__1); ProtoWriter.WriteString(value7, s__1); } }
             global::game.service.data.StructBattlefieldUserInfo.HordeType value8 = default(global::game.service.data.StructBattlefieldUserInfo.HordeType);
             value8 = c__0.Horde;
-            // ATK is treated as the default and is never written; a reader that sees no field 3
-            // leaves Horde at its own default. On the wire, ATK is the number 1 and DEF is 2. Any
+            // HordeTypeRed is treated as the default and is never written; a reader that sees no field 3
+            // leaves Horde at its own default. On the wire, HordeTypeRed is the number 1 and HordeTypeBlue is 2. Any
             // other enum value throws rather than writing an undefined number.
-            if (value8 != global::game.service.data.StructBattlefieldUserInfo.HordeType.ATK) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, s__1); var __pb__value8 = value8; switch (__pb__value8) { case global::game.service.data.StructBattlefieldUserInfo.HordeType.ATK: ProtoWriter.WriteInt32(1, s__1); break; case global::game.service.data.StructBattlefieldUserInfo.HordeType.DEF: ProtoWriter.WriteInt32(2, s__1); break; default: ProtoWriter.ThrowEnumException(s__1, __pb__value8); break; } }
+            if (value8 != global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, s__1); var __pb__value8 = value8; switch (__pb__value8) { case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed: ProtoWriter.WriteInt32(1, s__1); break; case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeBlue: ProtoWriter.WriteInt32(2, s__1); break; default: ProtoWriter.ThrowEnumException(s__1, __pb__value8); break; } }
             int value9 = (default(int));
             value9 = c__0.Position;
-            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value9, s__1); }
+            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value9, s__1); }
             int value10 = (default(int));
             value10 = c__0.RemainHp;
-            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value10, s__1); }
+            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value10, s__1); }
             int value11 = (default(int));
             value11 = c__0.RemainMp;
-            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value11, s__1); }
+            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value11, s__1); }
             int value12 = (default(int));
             value12 = c__0.SkillId;
-            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value12, s__1); }
+            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value12, s__1); }
             int value13 = (default(int));
             value13 = c__0.Profession;
-            if (value13 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value13, s__1); }
+            if (value13 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value13, s__1); }
             List<int> value14 = (default(List<int>));
             value14 = c__0.BuffList;
             // A null list writes nothing. An empty list also writes nothing, so the reader cannot
@@ -331,31 +331,31 @@ namespace game.service.data
                 // block. The reader accepts both forms.
                 foreach (var item in list)
                 {
-                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, s__1);
+                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, s__1);
                     ProtoWriter.WriteInt32(item, s__1);
                 }
             }
             int value15 = (default(int));
             value15 = c__0.HpChange;
-            if (value15 != (default(int))) { ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value15, s__1); }
+            if (value15 != (default(int))) { ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value15, s__1); }
             int value16 = (default(int));
             value16 = c__0.MpChange;
-            if (value16 != (default(int))) { ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value16, s__1); }
+            if (value16 != (default(int))) { ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value16, s__1); }
             int value17 = (default(int));
             value17 = c__0.Hit;
-            if (value17 != (default(int))) { ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value17, s__1); }
+            if (value17 != (default(int))) { ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value17, s__1); }
             int value18 = (default(int));
             value18 = c__0.HpHurt;
-            if (value18 != (default(int))) { ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value18, s__1); }
+            if (value18 != (default(int))) { ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value18, s__1); }
             int value19 = (default(int));
             value19 = c__0.ImmuneHurt;
-            if (value19 != (default(int))) { ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value19, s__1); }
+            if (value19 != (default(int))) { ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value19, s__1); }
             int value20 = (default(int));
             value20 = c__0.IsSkipFight;
-            if (value20 != (default(int))) { ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value20, s__1); }
+            if (value20 != (default(int))) { ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value20, s__1); }
             int value21 = (default(int));
             value21 = c__0.IsBeCri;
-            if (value21 != (default(int))) { ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value21, s__1); }
+            if (value21 != (default(int))) { ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value21, s__1); }
             List<global::game.service.data.StructTiggerBuff> value22 = (default(List<global::game.service.data.StructTiggerBuff>));
             value22 = c__0.TiggerBuff;
             if (value22 != null)
@@ -373,7 +373,7 @@ namespace game.service.data
             }
             int value23 = (default(int));
             value23 = c__0.Armor;
-            if (value23 != (default(int))) { ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, s__1); ProtoWriter.WriteInt32(value23, s__1); }
+            if (value23 != (default(int))) { ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value23, s__1); }
             // Unknown fields kept from an earlier Read go out last.
             ProtoWriter.AppendExtensionData(c__0, s__1);
         }
@@ -408,8 +408,8 @@ namespace game.service.data
                         oval8 = (global::game.service.data.StructBattlefieldUserInfo.HordeType)source.ReadInt32();
                         switch (oval8)
                         {
-                            case global::game.service.data.StructBattlefieldUserInfo.HordeType.ATK: oval8 = global::game.service.data.StructBattlefieldUserInfo.HordeType.ATK; break;
-                            case global::game.service.data.StructBattlefieldUserInfo.HordeType.DEF: oval8 = global::game.service.data.StructBattlefieldUserInfo.HordeType.DEF; break;
+                            case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed: oval8 = global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed; break;
+                            case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeBlue: oval8 = global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeBlue; break;
                             default: source.ThrowEnumException(typeof(global::game.service.data.StructBattlefieldUserInfo.HordeType), (int)oval8); break;
                         }
                         instance.Horde = oval8;
@@ -461,7 +461,7 @@ namespace game.service.data
                             // In the packed form, varints are read until the block's length is
                             // used up. A zero-length block adds no items.
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 listValue_3.Add(source.ReadInt32());
                             }

@@ -748,20 +748,20 @@ namespace game.service.data {
                     ProtoBuf.ProtoWriter.WriteString(roleName, writer);
                 }
             }
-            // The enum is mapped explicitly to wire numbers instead of being cast: Cs = 1, Npc =
-            // 2, Robot = 3. Renumbering the C# enum therefore does not change the wire format.
+            // The enum is mapped explicitly to wire numbers instead of being cast: RoleMyself = 1, RolePartners =
+            // 2, RoleBoss = 3. Renumbering the C# enum therefore does not change the wire format.
             StructFightRoleInitInfo.RoleType roleType = obj.Type;
-            // Cs is treated as the default and never written, so a reader has to read an absent
-            // field 3 as Cs.
-            if(roleType!=StructFightRoleInitInfo.RoleType.Cs){
+            // RoleMyself is treated as the default and never written, so a reader has to read an absent
+            // field 3 as RoleMyself.
+            if(roleType!=StructFightRoleInitInfo.RoleType.RoleMyself){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                if(roleType == StructFightRoleInitInfo.RoleType.Cs){
+                if(roleType == StructFightRoleInitInfo.RoleType.RoleMyself){
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 }
-                else if(roleType == StructFightRoleInitInfo.RoleType.Npc){
+                else if(roleType == StructFightRoleInitInfo.RoleType.RolePartners){
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 }
-                else if(roleType == StructFightRoleInitInfo.RoleType.Robot){
+                else if(roleType == StructFightRoleInitInfo.RoleType.RoleBoss){
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 }
                 else {
@@ -770,14 +770,14 @@ namespace game.service.data {
             }
             else { }
             StructFightRoleInitInfo.HordeType horde = obj.Horde;
-            // Me is the default side and is omitted. On the wire Me = 1 and Enemy = 2, and any
+            // HordeA is the default side and is omitted. On the wire HordeA = 1 and HordeB = 2, and any
             // other value throws below.
-            if(horde!=StructFightRoleInitInfo.HordeType.Me){
+            if(horde!=StructFightRoleInitInfo.HordeType.HordeA){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                if(horde == StructFightRoleInitInfo.HordeType.Me){
+                if(horde == StructFightRoleInitInfo.HordeType.HordeA){
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 }
-                else if(horde == StructFightRoleInitInfo.HordeType.Enemy){
+                else if(horde == StructFightRoleInitInfo.HordeType.HordeB){
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 }
                 else {

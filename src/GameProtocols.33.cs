@@ -10,7 +10,7 @@ namespace game.service.data
         /// exactly one type in this model. value must be of that type: a mismatch throws
         /// InvalidCastException at the cast, before anything is written.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // Keys run without gaps from 0 to 294. They follow the type names in sorted order,
             // ignoring case, so structBuff sits between the Struct entries. A nested type sorts

@@ -471,7 +471,7 @@ namespace game.service.data
       return value;
     }
     /// <summary>
-    /// Writes a fight result. Field 5 (FResult) defaults to WIN, not to the enum's zero value, so a
+    /// Writes a fight result. Field 5 (FResult) defaults to Win, not to the enum's zero value, so a
     /// win is sent as no field at all.
     /// </summary>
     private static void Write(MsgFightResult value, ProtoWriter dest)
@@ -515,9 +515,9 @@ namespace game.service.data
         }
       }
       MsgFightResult.FightResult val4 = value.FResult;
-      // WIN is never written, which leaves the WIN case below reachable only if this check is
+      // Win is never written, which leaves the Win case below reachable only if this check is
       // changed.
-      if (val4 != MsgFightResult.FightResult.WIN)
+      if (val4 != MsgFightResult.FightResult.Win)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         // Enum members map to the wire values 1, 2 and 3 through an explicit switch rather than
@@ -525,13 +525,13 @@ namespace game.service.data
         // value, but adding a member without a case here throws.
         switch (val4)
         {
-          case MsgFightResult.FightResult.WIN:
+          case MsgFightResult.FightResult.Win:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case MsgFightResult.FightResult.LOSE:
+          case MsgFightResult.FightResult.Lose:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case MsgFightResult.FightResult.DRAW:
+          case MsgFightResult.FightResult.Draw:
             ProtoWriter.WriteInt32(3, dest);
             break;
           default:

@@ -10,12 +10,12 @@ namespace game.service.data
         /// message is empty, so an empty payload still yields a non-null object with default
         /// values.
         /// </summary>
-        private static global::MsgFightResult Read(global::MsgFightResult instance, global::ProtoBuf.ProtoReader source)
+        private static global::game.service.data.MsgFightResult Read(global::game.service.data.MsgFightResult instance, global::ProtoBuf.ProtoReader source)
         {
             // Holds the decoded FResult between cases. Only field 5 assigns it, and the value is
             // written to the instance right away, so a repeated field 5 simply keeps the last
             // value.
-            global::MsgFightResult.FightResult nonOptionalResult = default(global::MsgFightResult.FightResult);
+            global::game.service.data.MsgFightResult.FightResult nonOptionalResult = default(global::game.service.data.MsgFightResult.FightResult);
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
@@ -26,7 +26,7 @@ namespace game.service.data
                             // NoteObject registers the new instance with the reader before any
                             // field is set. Every case repeats this creation, because fields may
                             // arrive in any order and the first one seen must create the object.
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             string str = source.ReadString();
                             // A null string leaves the existing Result untouched instead of
                             // overwriting it with null.
@@ -35,13 +35,13 @@ namespace game.service.data
                         }
                     case 2:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.GuanQia = source.ReadInt32();
                             continue;
                         }
                     case 3:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Repeated message field. Items are appended to the list the instance
                             // already holds, so decoding into an existing object adds to its
                             // rounds rather than replacing them.
@@ -51,7 +51,7 @@ namespace game.service.data
                             // local list.
                             if (__key == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::StructFightRoleInitInfo>();
+                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructFightRoleInitInfo>();
                             }
                             // The current field number is kept so the loop below can consume
                             // consecutive entries with the same tag in one pass. Entries that are
@@ -60,7 +60,7 @@ namespace game.service.data
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::StructFightRoleInitInfo> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructFightRoleInitInfo> __item = __key;
                                 // StartSubItem and EndSubItem bound the length-prefixed child
                                 // message. Every StartSubItem needs its matching EndSubItem, or
                                 // the reader's position and nesting go out of step for all later
@@ -69,7 +69,7 @@ namespace game.service.data
 
                                 // Passing null makes the nested Read create a fresh element for
                                 // each entry, so entries never share an object.
-                                global::StructFightRoleInitInfo __value = global::game.service.data.GameProtocols.Read((global::StructFightRoleInitInfo)null, source);
+                                global::game.service.data.StructFightRoleInitInfo __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructFightRoleInitInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
                                 __item.Add(__value);
                             }
@@ -78,22 +78,22 @@ namespace game.service.data
                         }
                     case 4:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Same packing as field 3. Existing FightRoundGroup items are kept and
                             // new rounds are appended after them.
                             var __key = instance.FightRoundGroup;
                             if (__key == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::StructRoundInfo>();
+                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructRoundInfo>();
                             }
                             int __fieldNumber = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::StructRoundInfo> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructRoundInfo> __item = __key;
                                 var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::StructRoundInfo __value = global::game.service.data.GameProtocols.Read((global::StructRoundInfo)null, source);
+                                global::game.service.data.StructRoundInfo __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructRoundInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
                                 __item.Add(__value);
                             }
@@ -102,17 +102,17 @@ namespace game.service.data
                         }
                     case 5:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // The wire value is an int32. Only 1, 2 and 3 map to Win, Lose and
                             // Draw. For any other number, including 0, ThrowEnumException is
                             // called before FResult is assigned.
                             int enumValue = source.ReadInt32();
                             switch (enumValue)
                             {
-                                case 1: nonOptionalResult = global::MsgFightResult.FightResult.Win; break;
-                                case 2: nonOptionalResult = global::MsgFightResult.FightResult.Lose; break;
-                                case 3: nonOptionalResult = global::MsgFightResult.FightResult.Draw; break;
-                                default: source.ThrowEnumException(typeof(global::MsgFightResult.FightResult), enumValue); break;
+                                case 1: nonOptionalResult = global::game.service.data.MsgFightResult.FightResult.Win; break;
+                                case 2: nonOptionalResult = global::game.service.data.MsgFightResult.FightResult.Lose; break;
+                                case 3: nonOptionalResult = global::game.service.data.MsgFightResult.FightResult.Draw; break;
+                                default: source.ThrowEnumException(typeof(global::game.service.data.MsgFightResult.FightResult), enumValue); break;
                             }
                             // FResult is only assigned here, so a message without field 5 leaves
                             // FResult at whatever the instance already had, or its type default
@@ -122,34 +122,34 @@ namespace game.service.data
                         }
                     case 6:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.Exp = source.ReadInt32();
                             continue;
                         }
                     case 7:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.Coin = source.ReadInt32();
                             continue;
                         }
                     case 8:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Loot entries are appended to any existing LootInfo list, one decoded
                             // StructLootInfo per wire entry.
                             var __key = instance.LootInfo;
                             if (__key == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::StructLootInfo>();
+                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructLootInfo>();
                             }
                             int __fieldNumber = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::StructLootInfo> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructLootInfo> __item = __key;
                                 var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::StructLootInfo __value = global::game.service.data.GameProtocols.Read((global::StructLootInfo)null, source);
+                                global::game.service.data.StructLootInfo __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructLootInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
                                 __item.Add(__value);
                             }
@@ -158,22 +158,22 @@ namespace game.service.data
                         }
                     case 9:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Skill proficiency entries are appended in wire order to the existing
                             // SkillProficiency list.
                             var __key = instance.SkillProficiency;
                             if (__key == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::StructSkillProficiency>();
+                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructSkillProficiency>();
                             }
                             int __fieldNumber = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::StructSkillProficiency> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructSkillProficiency> __item = __key;
                                 var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::StructSkillProficiency __value = global::game.service.data.GameProtocols.Read((global::StructSkillProficiency)null, source);
+                                global::game.service.data.StructSkillProficiency __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructSkillProficiency)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
                                 __item.Add(__value);
                             }
@@ -182,7 +182,7 @@ namespace game.service.data
                         }
                     case 10:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             string str = source.ReadString();
                             // As with Result, a null string does not clear a ResultInfo that is
                             // already set.
@@ -191,43 +191,43 @@ namespace game.service.data
                         }
                     case 11:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.FightBossTimes = source.ReadInt32();
                             continue;
                         }
                     case 12:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.AthleticPoint = source.ReadInt32();
                             continue;
                         }
                     case 13:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.AthleticTimes = source.ReadInt32();
                             continue;
                         }
                     case 14:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.FightType = source.ReadInt32();
                             continue;
                         }
                     case 15:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.SkillPoints = source.ReadInt32();
                             continue;
                         }
                     case 16:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.TowerCoin = source.ReadInt32();
                             continue;
                         }
                     case 17:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             instance.Gold = source.ReadInt32();
                             continue;
                         }
@@ -236,7 +236,7 @@ namespace game.service.data
                             // Unknown field numbers are not dropped. AppendExtensionData keeps
                             // their raw bytes on the instance, and the matching Write methods emit
                             // them again, so newer fields survive a read and rewrite.
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             source.AppendExtensionData(instance);
                             continue;
                         }
@@ -244,7 +244,7 @@ namespace game.service.data
             }
             // Reached when the stream holds no fields at all. It ensures the caller never receives
             // null.
-            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFightResult(), source);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
             return instance;
         }
         /// <summary>
@@ -253,14 +253,14 @@ namespace game.service.data
         /// value. Any other enum value makes ThrowEnumException be called, after the field header
         /// has already been written.
         /// </summary>
-        private static void Write(global::MsgFightResult.FightResult value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::game.service.data.MsgFightResult.FightResult value, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::MsgFightResult.FightResult.Win: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case global::MsgFightResult.FightResult.Lose: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case global::MsgFightResult.FightResult.Draw: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                case global::game.service.data.MsgFightResult.FightResult.Win: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case global::game.service.data.MsgFightResult.FightResult.Lose: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case global::game.service.data.MsgFightResult.FightResult.Draw: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
             }
         }
@@ -269,15 +269,15 @@ namespace game.service.data
         /// writer. The incoming parameter is only returned unchanged if ThrowEnumException returns
         /// for an unknown value.
         /// </summary>
-        private static global::MsgFightResult.FightResult Read(global::MsgFightResult.FightResult nonOptionalResult, global::ProtoBuf.ProtoReader source)
+        private static global::game.service.data.MsgFightResult.FightResult Read(global::game.service.data.MsgFightResult.FightResult nonOptionalResult, global::ProtoBuf.ProtoReader source)
         {
             int enumValue = source.ReadInt32();
             switch (enumValue)
             {
-                case 1: nonOptionalResult = global::MsgFightResult.FightResult.Win; break;
-                case 2: nonOptionalResult = global::MsgFightResult.FightResult.Lose; break;
-                case 3: nonOptionalResult = global::MsgFightResult.FightResult.Draw; break;
-                default: source.ThrowEnumException(typeof(global::MsgFightResult.FightResult), enumValue); break;
+                case 1: nonOptionalResult = global::game.service.data.MsgFightResult.FightResult.Win; break;
+                case 2: nonOptionalResult = global::game.service.data.MsgFightResult.FightResult.Lose; break;
+                case 3: nonOptionalResult = global::game.service.data.MsgFightResult.FightResult.Draw; break;
+                default: source.ThrowEnumException(typeof(global::game.service.data.MsgFightResult.FightResult), enumValue); break;
             }
             return nonOptionalResult;
         }
@@ -285,15 +285,15 @@ namespace game.service.data
         /// Encodes MsgFinishRoleTaskData. The exact-type check makes ThrowUnexpectedSubtype be
         /// called for derived classes, because this writer only knows the base type's fields.
         /// </summary>
-        private static void Write(global::MsgFinishRoleTaskData value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::game.service.data.MsgFinishRoleTaskData value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::MsgFinishRoleTaskData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgFinishRoleTaskData), ((object)value).GetType());
+            if (((object)value).GetType() != typeof(global::game.service.data.MsgFinishRoleTaskData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgFinishRoleTaskData), ((object)value).GetType());
             int num = value.CharacterId;
             // Fields equal to their default are skipped to keep the payload small. The reader then
             // has to reproduce the same default, or the value changes in a round trip.
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.RequestType;
@@ -302,13 +302,13 @@ namespace game.service.data
             // RequestType 0 sends header 0x10 followed by byte 0x00.
             if (num != (int)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.TaskMainID;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             // Unknown fields kept during a Read are re-emitted after the known fields, so a
@@ -319,7 +319,7 @@ namespace game.service.data
         /// Decodes MsgFinishRoleTaskData. An absent field 2 leaves RequestType as the constructor
         /// set it, and that must be 1 for the writer's skip-if-1 rule to round-trip correctly.
         /// </summary>
-        private static global::MsgFinishRoleTaskData Read(global::MsgFinishRoleTaskData instance, global::ProtoBuf.ProtoReader source)
+        private static global::game.service.data.MsgFinishRoleTaskData Read(global::game.service.data.MsgFinishRoleTaskData instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -328,40 +328,40 @@ namespace game.service.data
                 {
                     case 1:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskData(), source);
                             instance.CharacterId = source.ReadInt32();
                             continue;
                         }
                     case 2:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskData(), source);
                             instance.RequestType = source.ReadInt32();
                             continue;
                         }
                     case 3:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskData(), source);
                             instance.TaskMainID = source.ReadInt32();
                             continue;
                         }
                     default:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskData(), source);
                             source.AppendExtensionData(instance);
                             continue;
                         }
                 }
             }
-            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskData(), source);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskData(), source);
             return instance;
         }
         /// <summary>
         /// Encodes the task completion reply: status strings, reward amounts and reward items, in
         /// field order 1 to 10.
         /// </summary>
-        private static void Write(global::MsgFinishRoleTaskResult value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::game.service.data.MsgFinishRoleTaskResult value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::MsgFinishRoleTaskResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgFinishRoleTaskResult), ((object)value).GetType());
+            if (((object)value).GetType() != typeof(global::game.service.data.MsgFinishRoleTaskResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgFinishRoleTaskResult), ((object)value).GetType());
 
             string str = value.Result;
             // Both null and empty strings are omitted, so the reader sees each as a missing field
@@ -387,37 +387,37 @@ namespace game.service.data
             int num = value.TaskMainID;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.AwardExp;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.AwardGuildCondition;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.AwardMoney;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.AwardGold;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.AwardGuildExp;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             // Each reward item is written as its own field 9 entry with a length prefix. A null
@@ -442,7 +442,7 @@ namespace game.service.data
             num = value.AwardAreaPoint;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -451,7 +451,7 @@ namespace game.service.data
         /// Decodes MsgFinishRoleTaskResult. It mirrors the writer, with unknown fields stored as
         /// extension data.
         /// </summary>
-        private static global::MsgFinishRoleTaskResult Read(global::MsgFinishRoleTaskResult instance, global::ProtoBuf.ProtoReader source)
+        private static global::game.service.data.MsgFinishRoleTaskResult Read(global::game.service.data.MsgFinishRoleTaskResult instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -460,72 +460,72 @@ namespace game.service.data
                 {
                     case 1:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             string str = source.ReadString();
                             if (str != null) instance.Result = str;
                             continue;
                         }
                     case 2:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             string str = source.ReadString();
                             if (str != null) instance.ResultMsg = str;
                             continue;
                         }
                     case 3:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.TaskMainID = source.ReadInt32();
                             continue;
                         }
                     case 4:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.AwardExp = source.ReadInt32();
                             continue;
                         }
                     case 5:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.AwardGuildCondition = source.ReadInt32();
                             continue;
                         }
                     case 6:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.AwardMoney = source.ReadInt32();
                             continue;
                         }
                     case 7:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.AwardGold = source.ReadInt32();
                             continue;
                         }
                     case 8:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.AwardGuildExp = source.ReadInt32();
                             continue;
                         }
                     case 9:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             // Reward items are appended to an existing AwardItems list, one
                             // StructMailItem per consecutive field 9 entry.
                             var __key = instance.AwardItems;
                             if (__key == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::StructMailItem>();
+                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructMailItem>();
                             }
                             int __fieldNumber = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::StructMailItem> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructMailItem> __item = __key;
                                 var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::StructMailItem __value = global::game.service.data.GameProtocols.Read((global::StructMailItem)null, source);
+                                global::game.service.data.StructMailItem __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructMailItem)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
                                 __item.Add(__value);
                             }
@@ -534,38 +534,38 @@ namespace game.service.data
                         }
                     case 10:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             instance.AwardAreaPoint = source.ReadInt32();
                             continue;
                         }
                     default:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             source.AppendExtensionData(instance);
                             continue;
                         }
                 }
             }
-            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgFinishRoleTaskResult(), source);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
             return instance;
         }
         /// <summary>
         /// Encodes an activity reward claim. FinishStage follows the same non-zero default rule as
         /// RequestType.
         /// </summary>
-        private static void Write(global::MsgGetActivityAwardData value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::game.service.data.MsgGetActivityAwardData value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::MsgGetActivityAwardData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgGetActivityAwardData), ((object)value).GetType());
+            if (((object)value).GetType() != typeof(global::game.service.data.MsgGetActivityAwardData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityAwardData), ((object)value).GetType());
             int num = value.CharacterId;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.ActivityType;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.FinishStage;
@@ -573,7 +573,7 @@ namespace game.service.data
             // be the value the reader's target object starts with.
             if (num != (int)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -582,7 +582,7 @@ namespace game.service.data
         /// Decodes MsgGetActivityAwardData. A missing field 3 leaves FinishStage at its constructed
         /// value, which the writer treats as 1.
         /// </summary>
-        private static global::MsgGetActivityAwardData Read(global::MsgGetActivityAwardData instance, global::ProtoBuf.ProtoReader source)
+        private static global::game.service.data.MsgGetActivityAwardData Read(global::game.service.data.MsgGetActivityAwardData instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -591,40 +591,40 @@ namespace game.service.data
                 {
                     case 1:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardData(), source);
                             instance.CharacterId = source.ReadInt32();
                             continue;
                         }
                     case 2:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardData(), source);
                             instance.ActivityType = source.ReadInt32();
                             continue;
                         }
                     case 3:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardData(), source);
                             instance.FinishStage = source.ReadInt32();
                             continue;
                         }
                     default:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardData(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardData(), source);
                             source.AppendExtensionData(instance);
                             continue;
                         }
                 }
             }
-            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardData(), source);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardData(), source);
             return instance;
         }
         /// <summary>
         /// Encodes the activity reward reply. FinishStage is field 4 here instead of field 3, and
         /// it uses the same omit-when-1 rule.
         /// </summary>
-        private static void Write(global::MsgGetActivityAwardResult value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::game.service.data.MsgGetActivityAwardResult value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::MsgGetActivityAwardResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgGetActivityAwardResult), ((object)value).GetType());
+            if (((object)value).GetType() != typeof(global::game.service.data.MsgGetActivityAwardResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityAwardResult), ((object)value).GetType());
 
             string str = value.Result;
             if (str != null)
@@ -647,7 +647,7 @@ namespace game.service.data
             int num = value.ActivityType;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.FinishStage;
@@ -655,25 +655,25 @@ namespace game.service.data
             // recover it.
             if (num != (int)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.Coin;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.Gold;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.AthleticPoint;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             // Mail items are written in list order as separate field 8 entries, each with its own
@@ -695,7 +695,7 @@ namespace game.service.data
         /// Decodes MsgGetActivityAwardResult. Strings use null-guarded assignment, and mail items
         /// are appended to any existing list.
         /// </summary>
-        private static global::MsgGetActivityAwardResult Read(global::MsgGetActivityAwardResult instance, global::ProtoBuf.ProtoReader source)
+        private static global::game.service.data.MsgGetActivityAwardResult Read(global::game.service.data.MsgGetActivityAwardResult instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -704,66 +704,66 @@ namespace game.service.data
                 {
                     case 1:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             string str = source.ReadString();
                             if (str != null) instance.Result = str;
                             continue;
                         }
                     case 2:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             string str = source.ReadString();
                             if (str != null) instance.ResultMsg = str;
                             continue;
                         }
                     case 3:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             instance.ActivityType = source.ReadInt32();
                             continue;
                         }
                     case 4:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             instance.FinishStage = source.ReadInt32();
                             continue;
                         }
                     case 5:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             instance.Coin = source.ReadInt32();
                             continue;
                         }
                     case 6:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             instance.Gold = source.ReadInt32();
                             continue;
                         }
                     case 7:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             instance.AthleticPoint = source.ReadInt32();
                             continue;
                         }
                     case 8:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             // Mail items are appended to an existing MailItems list, one
                             // StructMailItem per consecutive field 8 entry.
                             var __key = instance.MailItems;
                             if (__key == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::StructMailItem>();
+                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructMailItem>();
                             }
                             int __fieldNumber = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::StructMailItem> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructMailItem> __item = __key;
                                 var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::StructMailItem __value = global::game.service.data.GameProtocols.Read((global::StructMailItem)null, source);
+                                global::game.service.data.StructMailItem __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructMailItem)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
                                 __item.Add(__value);
                             }
@@ -772,32 +772,32 @@ namespace game.service.data
                         }
                     default:
                         {
-                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+                            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             source.AppendExtensionData(instance);
                             continue;
                         }
                 }
             }
-            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::MsgGetActivityAwardResult(), source);
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
             return instance;
         }
         /// <summary>
         /// Encodes an activity info query. Both fields use 0 as the omitted default, so a query for
         /// ActivityType 0 sends no field 2.
         /// </summary>
-        private static void Write(global::MsgGetActivityInfoData value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::game.service.data.MsgGetActivityInfoData value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::MsgGetActivityInfoData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MsgGetActivityInfoData), ((object)value).GetType());
+            if (((object)value).GetType() != typeof(global::game.service.data.MsgGetActivityInfoData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityInfoData), ((object)value).GetType());
             int num = value.CharacterId;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             num = value.ActivityType;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

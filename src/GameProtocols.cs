@@ -88,7 +88,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					{
 						// The instance is created only when the first field arrives, and it is
 						// registered through NoteObject so the reader can track it by reference.
-						if (obj==null) { obj = (MsgAccountNoticeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAccountNoticeResult(), reader)); }
+						if (obj==null) { obj = new MsgAccountNoticeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.Result=tmp; 
@@ -97,7 +97,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 2:	
 					{
-						if (obj==null) { obj = (MsgAccountNoticeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAccountNoticeResult(), reader)); }
+						if (obj==null) { obj = new MsgAccountNoticeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.ResultMsg=tmp; 
@@ -106,7 +106,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 3:	
 					{
-						if (obj==null) { obj = (MsgAccountNoticeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAccountNoticeResult(), reader)); }
+						if (obj==null) { obj = new MsgAccountNoticeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.NoticeCode = tmp;
@@ -115,7 +115,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 4:	
 					{
-						if (obj==null) { obj = (MsgAccountNoticeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAccountNoticeResult(), reader)); }
+						if (obj==null) { obj = new MsgAccountNoticeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.NoticeMsg=tmp; 
@@ -126,14 +126,14 @@ private static readonly Dictionary<Type, int> knownTypes;
 					{
 						// Any unrecognised field number is kept as extension data, not skipped, so
 						// it can be written back out later.
-						if (obj==null) { obj = (MsgAccountNoticeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAccountNoticeResult(), reader)); }
+						if (obj==null) { obj = new MsgAccountNoticeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
 			// An empty message still returns a new, registered instance and never returns null.
-			if (obj==null) { obj = (MsgAccountNoticeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAccountNoticeResult(), reader)); }
+			if (obj==null) { obj = new MsgAccountNoticeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 
@@ -165,7 +165,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 				{
 					case 1:	
 					{
-						if (obj==null) { obj = (MsgAddFightBossTimesData)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesData(), reader)); }
+						if (obj==null) { obj = new MsgAddFightBossTimesData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.CharacterId = tmp;
@@ -174,13 +174,13 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					default:
 					{
-						if (obj==null) { obj = (MsgAddFightBossTimesData)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesData(), reader)); }
+						if (obj==null) { obj = new MsgAddFightBossTimesData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
-			if (obj==null) { obj = (MsgAddFightBossTimesData)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesData(), reader)); }
+			if (obj==null) { obj = new MsgAddFightBossTimesData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 
@@ -231,7 +231,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 				{
 					case 1:	
 					{
-						if (obj==null) { obj = (MsgAddFightBossTimesResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesResult(), reader)); }
+						if (obj==null) { obj = new MsgAddFightBossTimesResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.Result=tmp; 
@@ -240,7 +240,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 2:	
 					{
-						if (obj==null) { obj = (MsgAddFightBossTimesResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesResult(), reader)); }
+						if (obj==null) { obj = new MsgAddFightBossTimesResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.ResultMsg=tmp; 
@@ -249,7 +249,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 3:	
 					{
-						if (obj==null) { obj = (MsgAddFightBossTimesResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesResult(), reader)); }
+						if (obj==null) { obj = new MsgAddFightBossTimesResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.FightBossRemind = tmp;
@@ -258,13 +258,13 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					default:
 					{
-						if (obj==null) { obj = (MsgAddFightBossTimesResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesResult(), reader)); }
+						if (obj==null) { obj = new MsgAddFightBossTimesResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
-			if (obj==null) { obj = (MsgAddFightBossTimesResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAddFightBossTimesResult(), reader)); }
+			if (obj==null) { obj = new MsgAddFightBossTimesResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 
@@ -296,7 +296,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 				{
 					case 1:	
 					{
-						if (obj==null) { obj = (MsgAttributeData)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeData(), reader)); }
+						if (obj==null) { obj = new MsgAttributeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.CharacterId = tmp;
@@ -305,13 +305,13 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					default:
 					{
-						if (obj==null) { obj = (MsgAttributeData)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeData(), reader)); }
+						if (obj==null) { obj = new MsgAttributeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
-			if (obj==null) { obj = (MsgAttributeData)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeData(), reader)); }
+			if (obj==null) { obj = new MsgAttributeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 
@@ -580,7 +580,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 				{
 					case 1:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.Result=tmp; 
@@ -589,7 +589,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 2:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Level = tmp;
@@ -598,7 +598,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 3:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Exp = tmp;
@@ -607,7 +607,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 4:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.VipLevel = tmp;
@@ -616,7 +616,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 5:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.FightPower = tmp;
@@ -625,7 +625,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 6:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.AttackMin = tmp;
@@ -634,7 +634,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 7:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.AttackMax = tmp;
@@ -643,7 +643,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 8:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.AttackDefMin = tmp;
@@ -652,7 +652,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 9:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.AttackDefMax = tmp;
@@ -661,7 +661,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 10:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.McAttackMin = tmp;
@@ -670,7 +670,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 11:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.McAttackMax = tmp;
@@ -679,7 +679,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 12:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.McAttackDefMin = tmp;
@@ -688,7 +688,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 13:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.McAttackDefMax = tmp;
@@ -697,7 +697,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 14:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.ScAttackMin = tmp;
@@ -706,7 +706,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 15:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.ScAttackMax = tmp;
@@ -715,7 +715,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 16:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Hit = tmp;
@@ -724,7 +724,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 17:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Dodge = tmp;
@@ -733,7 +733,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 18:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Cri = tmp;
@@ -742,7 +742,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 19:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Toughness = tmp;
@@ -751,7 +751,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 20:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Hp = tmp;
@@ -760,7 +760,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 21:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.Mp = tmp;
@@ -769,7 +769,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 22:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.RoleName=tmp; 
@@ -778,7 +778,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 23:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.FightSpeed = tmp;
@@ -787,7 +787,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 24:	
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.CyLevel = tmp;
@@ -796,13 +796,13 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					default:
 					{
-						if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+						if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
-			if (obj==null) { obj = (MsgAttributeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgAttributeResult(), reader)); }
+			if (obj==null) { obj = new MsgAttributeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 
@@ -840,7 +840,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 				{
 					case 1:	
 					{
-						if (obj==null) { obj = (MsgBaptizeItemChangeData)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeData(), reader)); }
+						if (obj==null) { obj = new MsgBaptizeItemChangeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.CharacterId = tmp;
@@ -849,7 +849,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 2:	
 					{
-						if (obj==null) { obj = (MsgBaptizeItemChangeData)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeData(), reader)); }
+						if (obj==null) { obj = new MsgBaptizeItemChangeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							int tmp = reader.ReadInt32(); 
 							obj.ItemId = tmp;
@@ -858,13 +858,13 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					default:
 					{
-						if (obj==null) { obj = (MsgBaptizeItemChangeData)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeData(), reader)); }
+						if (obj==null) { obj = new MsgBaptizeItemChangeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
-			if (obj==null) { obj = (MsgBaptizeItemChangeData)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeData(), reader)); }
+			if (obj==null) { obj = new MsgBaptizeItemChangeData(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 
@@ -914,7 +914,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 				{
 					case 1:	
 					{
-						if (obj==null) { obj = (MsgBaptizeItemChangeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeResult(), reader)); }
+						if (obj==null) { obj = new MsgBaptizeItemChangeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							string tmp= reader.ReadString();
 							if(tmp != null) obj.Result=tmp; 
@@ -923,7 +923,7 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					case 2:	
 					{
-						if (obj==null) { obj = (MsgBaptizeItemChangeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeResult(), reader)); }
+						if (obj==null) { obj = new MsgBaptizeItemChangeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						{
 							// The current EquipmentInfo is passed in so that a repeated field 2
 							// merges into the same nested object instead of replacing it.
@@ -942,13 +942,13 @@ private static readonly Dictionary<Type, int> knownTypes;
 					break;
 					default:
 					{
-						if (obj==null) { obj = (MsgBaptizeItemChangeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeResult(), reader)); }
+						if (obj==null) { obj = new MsgBaptizeItemChangeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 						reader.AppendExtensionData(obj);
 					}
 					break;
 				}
 			}
-			if (obj==null) { obj = (MsgBaptizeItemChangeResult)(ProtoBuf.ProtoReader.NoteObject(new MsgBaptizeItemChangeResult(), reader)); }
+			if (obj==null) { obj = new MsgBaptizeItemChangeResult(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 

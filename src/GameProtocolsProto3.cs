@@ -1,5 +1,4 @@
 using System;
-using WorldData;
 using Byte = System.Byte;
 using UInt16 = System.UInt16;
 using DateTime = System.DateTime;
@@ -22,7 +21,7 @@ namespace game.service.data
       // leaves the target's current value in place.
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
       List<int> list = a.ItemIdList;
@@ -36,7 +35,7 @@ namespace game.service.data
           while(enumerator.MoveNext())
           {
             int current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(current, b);
           }
         }
@@ -101,7 +100,7 @@ namespace game.service.data
             else
             {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b))
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
                 list.Add(b.ReadInt32());
               // EndSubItem must pair with the StartSubItem above. Without it the reader stays
               // bounded to the packed block and the next field header is read from the wrong
@@ -161,19 +160,19 @@ namespace game.service.data
       int num1 = a.GetEnergy;
       if(num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
       }
       int num2 = a.Energy;
       if(num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
       }
       int num3 = a.StrengthenItems;
       if(num3 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num3, b);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
@@ -273,13 +272,13 @@ namespace game.service.data
       int num1 = a.CharacterId;
       if(num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
       }
       int num2 = a.PetTempletId;
       if(num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
@@ -354,7 +353,7 @@ namespace game.service.data
       int num = a.PetTempletId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
@@ -426,7 +425,7 @@ namespace game.service.data
       int num = a.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
       string str = a.CDKey;
@@ -567,7 +566,7 @@ namespace game.service.data
       int num = a.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
       string str = a.GuildName;
@@ -705,7 +704,7 @@ namespace game.service.data
       int num = a.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
       // A null list and an empty list both produce no field-2 output.
@@ -718,7 +717,7 @@ namespace game.service.data
           while(enumerator.MoveNext())
           {
             int current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(current, b);
           }
         }
@@ -769,7 +768,7 @@ namespace game.service.data
             else
             {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b))
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
                 list.Add(b.ReadInt32());
               ProtoBuf.ProtoReader.EndSubItem(token, b);
             }
@@ -821,7 +820,7 @@ namespace game.service.data
           while(enumerator.MoveNext())
           {
             int current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(current, b);
           }
         }
@@ -889,7 +888,7 @@ namespace game.service.data
             else
             {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b))
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
                 list.Add(b.ReadInt32());
               ProtoBuf.ProtoReader.EndSubItem(token, b);
             }
@@ -923,7 +922,7 @@ namespace game.service.data
       int num = a.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
