@@ -14,17 +14,17 @@ namespace game.service.data
 	/// The exact-type check rejects subclasses, because this writer knows only the fields of
 	/// MsgCompoundItemData. An extra subclass field would be lost silently, so it throws instead.
 	/// </summary>
-	private static void Write(MsgCompoundItemData a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgCompoundItemData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemData), ((object)a).GetType());
-      int num = a.CharacterId;
+	private static void Write(MsgCompoundItemData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundItemData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemData), ((object)obj).GetType());
+      int num = obj.CharacterId;
       // Zero is the default, so it is never written. A CharacterId of 0 arrives as absent and
       // leaves the target's current value in place.
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      List<int> list = a.ItemIdList;
+      List<int> list = obj.ItemIdList;
       if(list != null)
       {
         // Each id gets its own field-2 header, so the list goes out unpacked. An empty list writes
@@ -35,8 +35,8 @@ namespace game.service.data
           while(enumerator.MoveNext())
           {
             int current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(current, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(current, writer);
           }
         }
         finally
@@ -46,7 +46,7 @@ namespace game.service.data
       }
       // Appended last, so unknown fields kept from an earlier read follow the known fields and
       // survive a read-then-write round trip.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
     /// <summary>
@@ -54,33 +54,33 @@ namespace game.service.data
     /// ends when ReadFieldHeader returns 0 at the end of the message or sub-message. An empty input
     /// still returns a new, default instance, never null.
     /// </summary>
-    private static MsgCompoundItemData Read(MsgCompoundItemData a, ProtoReader b) {
+    private static MsgCompoundItemData Read(MsgCompoundItemData obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
             // The instance is created only when the first field arrives. NoteObject registers it
             // with the reader so that object references met later in the stream can resolve to it.
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemData instance = new MsgCompoundItemData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-              a = instance;
+              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              obj = instance;
             }
             // A later occurrence of field 1 overwrites an earlier one, so the last value in the
             // stream wins.
-            a.CharacterId = b.ReadInt32();
+            obj.CharacterId = reader.ReadInt32();
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemData msgCompoundItemData = new MsgCompoundItemData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemData, b);
-              a = msgCompoundItemData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemData, reader);
+              obj = msgCompoundItemData;
             }
-            List<int> list = a.ItemIdList;
+            List<int> list = obj.ItemIdList;
             if(list == null)
               list = new List<int>();
             // A varint or other non-length-delimited wire type means the values were written one
@@ -88,627 +88,627 @@ namespace game.service.data
             // the current value first, then keeps reading while the next header carries the same
             // field number. So a run of three headers for field 2 yields three values in a single
             // pass.
-            if(b.WireType != ProtoBuf.WireType.String)
+            if(reader.WireType != ProtoBuf.WireType.String)
             {
-              int num2 = b.FieldNumber;
+              int num2 = reader.FieldNumber;
               do
               {
-                list.Add(b.ReadInt32());
+                list.Add(reader.ReadInt32());
               }
-              while(b.TryReadFieldHeader(num2));
+              while(reader.TryReadFieldHeader(num2));
             }
             else
             {
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
-                list.Add(b.ReadInt32());
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+                list.Add(reader.ReadInt32());
               // EndSubItem must pair with the StartSubItem above. Without it the reader stays
               // bounded to the packed block and the next field header is read from the wrong
               // place.
-              ProtoBuf.ProtoReader.EndSubItem(token, b);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             continue;
           // Field numbers this reader does not know are kept as extension data rather than
           // dropped. Write then sends them back out unchanged through AppendExtensionData.
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemData msgCompoundItemData = new MsgCompoundItemData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemData, b);
-              a = msgCompoundItemData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemData, reader);
+              obj = msgCompoundItemData;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
       // Reached when the input held no fields at all. Callers always get an object back, with
       // every field at its default.
-      if(a == null)
+      if(obj == null)
       {
         MsgCompoundItemData instance = new MsgCompoundItemData();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
-        a = instance;
+        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        obj = instance;
       }
-      return a;
+      return obj;
     }
     
-    private static void Write(MsgCompoundItemResult a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgCompoundItemResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemResult), ((object)a).GetType());
-      string str1 = a.Result;
+    private static void Write(MsgCompoundItemResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundItemResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemResult), ((object)obj).GetType());
+      string str1 = obj.Result;
       // Null and empty strings both write nothing. A reader therefore sees an empty Result as
       // unset and keeps whatever value the target object already had.
       if(str1 != null && !(str1 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str1, writer);
       }
       // The nested item info is written length-prefixed. StartSubItem reserves the length, the
       // nested Write fills the body, and EndSubItem records its size. All three must stay in this
       // order.
-      SturctItemInfo sturctItemInfo = a.EquipmentInfo;
+      SturctItemInfo sturctItemInfo = obj.EquipmentInfo;
       if(sturctItemInfo != null)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         // StartSubItem receives the object itself, so the writer can track the nested item while
         // its body is written.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) sturctItemInfo, b);
-        Write(sturctItemInfo, b);
-        ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) sturctItemInfo, writer);
+        Write(sturctItemInfo, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       // Each int field is written only when it is non-zero. A zero GetEnergy, Energy or
       // StrengthenItems takes no space on the wire.
-      int num1 = a.GetEnergy;
+      int num1 = obj.GetEnergy;
       if(num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
-      int num2 = a.Energy;
+      int num2 = obj.Energy;
       if(num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
-      int num3 = a.StrengthenItems;
+      int num3 = obj.StrengthenItems;
       if(num3 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
-    private static MsgCompoundItemResult Read(MsgCompoundItemResult a, ProtoReader b) {
+    private static MsgCompoundItemResult Read(MsgCompoundItemResult obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-              a = msgCompoundItemResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              obj = msgCompoundItemResult;
             }
             // A string field is assigned only when the read returns non-null. A missing value
             // therefore never overwrites the current one with null.
-            string str = b.ReadString();
+            string str = reader.ReadString();
             if(str != null)
-              a.Result = str;
+              obj.Result = str;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-              a = msgCompoundItemResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              obj = msgCompoundItemResult;
             }
             // The existing EquipmentInfo is passed in, so fields from the stream merge into it
             // rather than replacing it. If it is null, the nested Read creates a new instance.
-            SturctItemInfo structItemResult1 = a.EquipmentInfo;
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-            SturctItemInfo structItemResult2 = Read(structItemResult1, b);
-            ProtoBuf.ProtoReader.EndSubItem(token1, b);
+            SturctItemInfo structItemResult1 = obj.EquipmentInfo;
+            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+            SturctItemInfo structItemResult2 = Read(structItemResult1, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token1, reader);
             SturctItemInfo structItemResult3 = structItemResult2;
             // The nested Read always returns an instance, so this assigns either the merged object
             // or the newly created one.
             if(structItemResult3 != null)
-              a.EquipmentInfo = structItemResult3;
+              obj.EquipmentInfo = structItemResult3;
             continue;
           case 3:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-              a = msgCompoundItemResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              obj = msgCompoundItemResult;
             }
-            a.GetEnergy = b.ReadInt32();
+            obj.GetEnergy = reader.ReadInt32();
             continue;
           case 4:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-              a = msgCompoundItemResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              obj = msgCompoundItemResult;
             }
-            a.Energy = b.ReadInt32();
+            obj.Energy = reader.ReadInt32();
             continue;
           case 5:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-              a = msgCompoundItemResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              obj = msgCompoundItemResult;
             }
-            a.StrengthenItems = b.ReadInt32();
+            obj.StrengthenItems = reader.ReadInt32();
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-              a = msgCompoundItemResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              obj = msgCompoundItemResult;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, b);
-        a = msgCompoundItemResult;
+        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+        obj = msgCompoundItemResult;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// Carries a character id and a pet template id. Zero values are omitted, the same as the other
     /// int fields.
     /// </summary>
-    private static void Write(MsgCompoundPetData a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgCompoundPetData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetData), ((object)a).GetType());
-      int num1 = a.CharacterId;
+    private static void Write(MsgCompoundPetData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundPetData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetData), ((object)obj).GetType());
+      int num1 = obj.CharacterId;
       if(num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
-      int num2 = a.PetTempletId;
+      int num2 = obj.PetTempletId;
       if(num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
     /// <summary>
     /// This reader follows the same pattern as the others: it creates the instance lazily, takes
     /// the last value for each repeated scalar, and keeps unknown fields as extension data.
     /// </summary>
-    private static MsgCompoundPetData Read(MsgCompoundPetData a, ProtoReader b) {
+    private static MsgCompoundPetData Read(MsgCompoundPetData obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, b);
-              a = msgCompoundPetData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+              obj = msgCompoundPetData;
             }
-            a.CharacterId = b.ReadInt32();
+            obj.CharacterId = reader.ReadInt32();
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, b);
-              a = msgCompoundPetData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+              obj = msgCompoundPetData;
             }
-            a.PetTempletId = b.ReadInt32();
+            obj.PetTempletId = reader.ReadInt32();
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, b);
-              a = msgCompoundPetData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+              obj = msgCompoundPetData;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, b);
-        a = msgCompoundPetData;
+        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+        obj = msgCompoundPetData;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// The result message carries two optional strings and an optional template id. Each one is
     /// written only when it is set.
     /// </summary>
-    private static void Write(MsgCompoundPetResult a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgCompoundPetResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetResult), ((object)a).GetType());
-      string str1 = a.Result;
+    private static void Write(MsgCompoundPetResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundPetResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetResult), ((object)obj).GetType());
+      string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str1, writer);
       }
-      string str2 = a.ResultMsg;
+      string str2 = obj.ResultMsg;
       if(str2 != null && !(str2 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str2, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str2, writer);
       }
-      int num = a.PetTempletId;
+      int num = obj.PetTempletId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
-    private static MsgCompoundPetResult Read(MsgCompoundPetResult a, ProtoReader b) {
+    private static MsgCompoundPetResult Read(MsgCompoundPetResult obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, b);
-              a = msgCompoundPetResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              obj = msgCompoundPetResult;
             }
-            string str1 = b.ReadString();
+            string str1 = reader.ReadString();
             if(str1 != null)
-              a.Result = str1;
+              obj.Result = str1;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, b);
-              a = msgCompoundPetResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              obj = msgCompoundPetResult;
             }
-            string str2 = b.ReadString();
+            string str2 = reader.ReadString();
             if(str2 != null)
-              a.ResultMsg = str2;
+              obj.ResultMsg = str2;
             continue;
           case 3:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, b);
-              a = msgCompoundPetResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              obj = msgCompoundPetResult;
             }
-            a.PetTempletId = b.ReadInt32();
+            obj.PetTempletId = reader.ReadInt32();
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, b);
-              a = msgCompoundPetResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              obj = msgCompoundPetResult;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, b);
-        a = msgCompoundPetResult;
+        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+        obj = msgCompoundPetResult;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// The key is written only when it is non-empty. A request with an empty key goes out carrying
     /// only the character id.
     /// </summary>
-    private static void Write(MsgConvertCDKeyData a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgConvertCDKeyData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyData), ((object)a).GetType());
-      int num = a.CharacterId;
+    private static void Write(MsgConvertCDKeyData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgConvertCDKeyData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyData), ((object)obj).GetType());
+      int num = obj.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      string str = a.CDKey;
+      string str = obj.CDKey;
       if(str != null && !(str == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
     /// <summary>
     /// Reads the character id and key. A missing key leaves CDKey as it was on the instance passed
     /// in.
     /// </summary>
-    private static MsgConvertCDKeyData Read(MsgConvertCDKeyData a, ProtoReader b) {
+    private static MsgConvertCDKeyData Read(MsgConvertCDKeyData obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, b);
-              a = msgConvertCdKeyData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+              obj = msgConvertCdKeyData;
             }
-            MsgConvertCDKeyData msgConvertCdKeyData1 = a;
-            int num2 = b.ReadInt32();
+            MsgConvertCDKeyData msgConvertCdKeyData1 = obj;
+            int num2 = reader.ReadInt32();
             msgConvertCdKeyData1.CharacterId = num2;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, b);
-              a = msgConvertCdKeyData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+              obj = msgConvertCdKeyData;
             }
-            string str = b.ReadString();
+            string str = reader.ReadString();
             if(str != null)
-              a.CDKey = str;
+              obj.CDKey = str;
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, b);
-              a = msgConvertCdKeyData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+              obj = msgConvertCdKeyData;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, b);
-        a = msgConvertCdKeyData;
+        ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+        obj = msgConvertCdKeyData;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// Both strings are optional, so a result with neither set encodes to just the kept unknown
     /// fields.
     /// </summary>
-    private static void Write(MsgConvertCDKeyResult a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgConvertCDKeyResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyResult), ((object)a).GetType());
-      string str1 = a.Result;
+    private static void Write(MsgConvertCDKeyResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgConvertCDKeyResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyResult), ((object)obj).GetType());
+      string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str1, writer);
       }
-      string str2 = a.ResultMsg;
+      string str2 = obj.ResultMsg;
       if(str2 != null && !(str2 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str2, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str2, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
-    private static MsgConvertCDKeyResult Read(MsgConvertCDKeyResult a, ProtoReader b) {
+    private static MsgConvertCDKeyResult Read(MsgConvertCDKeyResult obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, b);
-              a = msgConvertCdKeyResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+              obj = msgConvertCdKeyResult;
             }
-            string str1 = b.ReadString();
+            string str1 = reader.ReadString();
             if(str1 != null)
-              a.Result = str1;
+              obj.Result = str1;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, b);
-              a = msgConvertCdKeyResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+              obj = msgConvertCdKeyResult;
             }
-            string str2 = b.ReadString();
+            string str2 = reader.ReadString();
             if(str2 != null)
-              a.ResultMsg = str2;
+              obj.ResultMsg = str2;
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, b);
-              a = msgConvertCdKeyResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+              obj = msgConvertCdKeyResult;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, b);
-        a = msgConvertCdKeyResult;
+        ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+        obj = msgConvertCdKeyResult;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// The guild name follows the same rule as other strings: null and empty both write nothing.
     /// </summary>
-    private static void Write(MsgCreateGuildData a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgCreateGuildData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildData), ((object)a).GetType());
-      int num = a.CharacterId;
+    private static void Write(MsgCreateGuildData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCreateGuildData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildData), ((object)obj).GetType());
+      int num = obj.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      string str = a.GuildName;
+      string str = obj.GuildName;
       if(str != null && !(str == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
     /// <summary>
     /// Reads the character id and guild name. Unknown fields are kept as extension data.
     /// </summary>
-    private static MsgCreateGuildData Read(MsgCreateGuildData a, ProtoReader b) {
+    private static MsgCreateGuildData Read(MsgCreateGuildData obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, b);
-              a = msgCreateGuildData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+              obj = msgCreateGuildData;
             }
-            int num2 = b.ReadInt32();
-            a.CharacterId = num2;
+            int num2 = reader.ReadInt32();
+            obj.CharacterId = num2;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, b);
-              a = msgCreateGuildData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+              obj = msgCreateGuildData;
             }
-            string str = b.ReadString();
+            string str = reader.ReadString();
             if(str != null)
-              a.GuildName = str;
+              obj.GuildName = str;
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, b);
-              a = msgCreateGuildData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+              obj = msgCreateGuildData;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, b);
-        a = msgCreateGuildData;
+        ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+        obj = msgCreateGuildData;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// Writes the Result and ResultMsg strings only when they are non-empty.
     /// </summary>
-    private static void Write(MsgCreateGuildResult a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgCreateGuildResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildResult), ((object)a).GetType());
-      string str1 = a.Result;
+    private static void Write(MsgCreateGuildResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCreateGuildResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildResult), ((object)obj).GetType());
+      string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str1, writer);
       }
-      string str2 = a.ResultMsg;
+      string str2 = obj.ResultMsg;
       if(str2 != null && !(str2 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str2, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str2, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
-    private static MsgCreateGuildResult Read(MsgCreateGuildResult a, ProtoReader b) {
+    private static MsgCreateGuildResult Read(MsgCreateGuildResult obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, b);
-              a = msgCreateGuildResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+              obj = msgCreateGuildResult;
             }
-            string str1 = b.ReadString();
+            string str1 = reader.ReadString();
             if(str1 != null)
-              a.Result = str1;
+              obj.Result = str1;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, b);
-              a = msgCreateGuildResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+              obj = msgCreateGuildResult;
             }
-            string str2 = b.ReadString();
+            string str2 = reader.ReadString();
             if(str2 != null)
-              a.ResultMsg = str2;
+              obj.ResultMsg = str2;
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, b);
-              a = msgCreateGuildResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+              obj = msgCreateGuildResult;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, b);
-        a = msgCreateGuildResult;
+        ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+        obj = msgCreateGuildResult;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// Mail ids are written unpacked under field 2, one header per id. Order follows the list.
     /// </summary>
-    private static void Write(MsgDeleteMailData a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgDeleteMailData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailData), ((object)a).GetType());
-      int num = a.CharacterId;
+    private static void Write(MsgDeleteMailData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgDeleteMailData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailData), ((object)obj).GetType());
+      int num = obj.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       // A null list and an empty list both produce no field-2 output.
-      List<int> list = a.MailId;
+      List<int> list = obj.MailId;
       if(list != null)
       {
         List<int>.Enumerator enumerator = list.GetEnumerator();
@@ -717,8 +717,8 @@ namespace game.service.data
           while(enumerator.MoveNext())
           {
             int current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(current, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(current, writer);
           }
         }
         finally
@@ -726,92 +726,92 @@ namespace game.service.data
           enumerator.Dispose();
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
-    private static MsgDeleteMailData Read(MsgDeleteMailData a, ProtoReader b) {
+    private static MsgDeleteMailData Read(MsgDeleteMailData obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, b);
-              a = msgDeleteMailData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+              obj = msgDeleteMailData;
             }
-            a.CharacterId = b.ReadInt32();
+            obj.CharacterId = reader.ReadInt32();
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, b);
-              a = msgDeleteMailData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+              obj = msgDeleteMailData;
             }
-            List<int> list = a.MailId;
+            List<int> list = obj.MailId;
             if(list == null)
               list = new List<int>();
             // As with the item list, repeated varint headers and a single packed block are both
             // accepted for the mail ids.
-            if(b.WireType != ProtoBuf.WireType.String)
+            if(reader.WireType != ProtoBuf.WireType.String)
             {
-              int num2 = b.FieldNumber;
+              int num2 = reader.FieldNumber;
               do
               {
-                list.Add(b.ReadInt32());
+                list.Add(reader.ReadInt32());
               }
-              while(b.TryReadFieldHeader(num2));
+              while(reader.TryReadFieldHeader(num2));
             }
             else
             {
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
-                list.Add(b.ReadInt32());
-              ProtoBuf.ProtoReader.EndSubItem(token, b);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+                list.Add(reader.ReadInt32());
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, b);
-              a = msgDeleteMailData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+              obj = msgDeleteMailData;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, b);
-        a = msgDeleteMailData;
+        ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+        obj = msgDeleteMailData;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// The list of deleted mail ids uses field 3, after the two result strings, and each id gets
     /// its own header.
     /// </summary>
-    private static void Write(MsgDeleteMailResult a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgDeleteMailResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailResult), ((object)a).GetType());
-      string str1 = a.Result;
+    private static void Write(MsgDeleteMailResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgDeleteMailResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailResult), ((object)obj).GetType());
+      string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str1, writer);
       }
-      string str2 = a.ResultMsg;
+      string str2 = obj.ResultMsg;
       if(str2 != null && !(str2 == ""))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.ProtoWriter.WriteString(str2, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(str2, writer);
       }
-      List<int> list = a.MailId;
+      List<int> list = obj.MailId;
       if(list != null)
       {
         List<int>.Enumerator enumerator = list.GetEnumerator();
@@ -820,8 +820,8 @@ namespace game.service.data
           while(enumerator.MoveNext())
           {
             int current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(current, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(current, writer);
           }
         }
         finally
@@ -829,143 +829,143 @@ namespace game.service.data
           enumerator.Dispose();
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
     /// <summary>
     /// Reads the two strings and the mail id list. The list accepts both the packed and unpacked
     /// encodings.
     /// </summary>
-    private static MsgDeleteMailResult Read(MsgDeleteMailResult a, ProtoReader b) {
+    private static MsgDeleteMailResult Read(MsgDeleteMailResult obj, ProtoReader reader) {
       int num1;
-      while((num1 = b.ReadFieldHeader()) > 0)
+      while((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch(num1)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, b);
-              a = msgDeleteMailResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              obj = msgDeleteMailResult;
             }
-            string str1 = b.ReadString();
+            string str1 = reader.ReadString();
             if(str1 != null)
-              a.Result = str1;
+              obj.Result = str1;
             continue;
           case 2:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, b);
-              a = msgDeleteMailResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              obj = msgDeleteMailResult;
             }
-            string str2 = b.ReadString();
+            string str2 = reader.ReadString();
             if(str2 != null)
-              a.ResultMsg = str2;
+              obj.ResultMsg = str2;
             continue;
           case 3:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, b);
-              a = msgDeleteMailResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              obj = msgDeleteMailResult;
             }
-            List<int> list = a.MailId;
+            List<int> list = obj.MailId;
             if(list == null)
               list = new List<int>();
             // The mail ids in the result accept both encodings: separate field-3 headers or one
             // packed block.
-            if(b.WireType != ProtoBuf.WireType.String)
+            if(reader.WireType != ProtoBuf.WireType.String)
             {
-              int num2 = b.FieldNumber;
+              int num2 = reader.FieldNumber;
               do
               {
-                list.Add(b.ReadInt32());
+                list.Add(reader.ReadInt32());
               }
-              while(b.TryReadFieldHeader(num2));
+              while(reader.TryReadFieldHeader(num2));
             }
             else
             {
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
-                list.Add(b.ReadInt32());
-              ProtoBuf.ProtoReader.EndSubItem(token, b);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+                list.Add(reader.ReadInt32());
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, b);
-              a = msgDeleteMailResult;
+              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              obj = msgDeleteMailResult;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
-      if(a == null)
+      if(obj == null)
       {
         MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, b);
-        a = msgDeleteMailResult;
+        ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+        obj = msgDeleteMailResult;
       }
-      return a;
+      return obj;
     }
     
     /// <summary>
     /// Only the character id is carried. A request with CharacterId 0 encodes to nothing but its
     /// kept unknown fields.
     /// </summary>
-    private static void Write(MsgEmployMinerData a, ProtoWriter b) {   if(((object)a).GetType() != typeof(MsgEmployMinerData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEmployMinerData), ((object)a).GetType());
-      int num = a.CharacterId;
+    private static void Write(MsgEmployMinerData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgEmployMinerData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEmployMinerData), ((object)obj).GetType());
+      int num = obj.CharacterId;
       if(num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
     
     /// <summary>
     /// Any field other than 1 is kept as extension data, so fields added by a newer sender survive
     /// a round trip.
     /// </summary>
-    private static MsgEmployMinerData Read(MsgEmployMinerData a, ProtoReader b) {
+    private static MsgEmployMinerData Read(MsgEmployMinerData obj, ProtoReader reader) {
       int num;
-      while((num = b.ReadFieldHeader()) > 0)
+      while((num = reader.ReadFieldHeader()) > 0)
       {
         switch(num)
         {
           case 1:
-            if(a == null)
+            if(obj == null)
             {
               MsgEmployMinerData msgEmployMinerData = new MsgEmployMinerData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, b);
-              a = msgEmployMinerData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, reader);
+              obj = msgEmployMinerData;
             }
-            a.CharacterId = b.ReadInt32();
+            obj.CharacterId = reader.ReadInt32();
             continue;
           default:
-            if(a == null)
+            if(obj == null)
             {
               MsgEmployMinerData msgEmployMinerData = new MsgEmployMinerData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, b);
-              a = msgEmployMinerData;
+              ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, reader);
+              obj = msgEmployMinerData;
             }
-            b.AppendExtensionData((IExtensible)a);
+            reader.AppendExtensionData((IExtensible)obj);
             continue;
         }
       }
       // An empty payload still produces an instance, with CharacterId at its default.
-      if(a == null)
+      if(obj == null)
       {
         MsgEmployMinerData msgEmployMinerData = new MsgEmployMinerData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, b);
-        a = msgEmployMinerData;
+        ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, reader);
+        obj = msgEmployMinerData;
       }
-      return a;
+      return obj;
     }
   }
 }

@@ -67,60 +67,60 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// integer) are left out, because a reader fills in the same defaults when a field is
           /// absent.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetShopResult a, ProtoBuf.ProtoWriter b) {
+          private static void Write(global::game.service.data.MsgGetShopResult obj, ProtoBuf.ProtoWriter writer) {
             // Only this exact type can be written; a subclass would carry members this writer does
             // not know about, so it is rejected rather than silently truncated.
-            if (a.GetType() != typeof(global::game.service.data.MsgGetShopResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetShopResult), a.GetType());
-            string _result = a.Result;
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetShopResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetShopResult), obj.GetType());
+            string _result = obj.Result;
             if(_result != null) {
               // An empty string is omitted just like null, so a reader sees null-or-default for
               // both and cannot distinguish them.
               if(_result != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_result, writer);
               }
             }
-            int _ShopId = a.ShopId;
+            int _ShopId = obj.ShopId;
             // Zero is skipped, so a reader cannot tell an explicit zero shop id from one that was
             // never set.
             if (_ShopId != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_ShopId, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_ShopId, writer);
             }
-            var __ShopItems = a.ShopItems;
+            var __ShopItems = obj.ShopItems;
             // A null nested shop-items record writes no field 3 at all; a non-null one is always
             // written even if all its own fields are default, producing an empty length-delimited
             // record.
             if (__ShopItems != null) {
             // Nested records use the String wire type because they are length-delimited, the same
             // wire type protobuf uses for strings and bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken pFieldToken_4919 = ProtoBuf.ProtoWriter.StartSubItem(__ShopItems, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken pFieldToken_4919 = ProtoBuf.ProtoWriter.StartSubItem(__ShopItems, writer);
               // This resolves to the Write overload for the shop-items type, so it is written with
               // the same default-skipping rules as its parent.
-              Write(__ShopItems, b);
-            ProtoBuf.ProtoWriter.EndSubItem(pFieldToken_4919, b);
+              Write(__ShopItems, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(pFieldToken_4919, writer);
             }
-            int _RefreshCounts = a.RefreshCounts;
+            int _RefreshCounts = obj.RefreshCounts;
             // Negative counts are still written, and as int32 varints they take ten bytes each on
             // the wire.
             if (_RefreshCounts != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_RefreshCounts, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_RefreshCounts, writer);
             }
-            int _CanUseFreeRefesh = a.CanUseFreeRefesh;
+            int _CanUseFreeRefesh = obj.CanUseFreeRefesh;
             if (_CanUseFreeRefesh != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CanUseFreeRefesh, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CanUseFreeRefesh, writer);
             }
-            int _CanUseRefesh = a.CanUseRefesh;
+            int _CanUseRefesh = obj.CanUseRefesh;
             if (_CanUseRefesh != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CanUseRefesh, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CanUseRefesh, writer);
             }
             // Extension data captured on read is written last, after the known fields, so
             // round-tripped unknown fields are kept.
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -231,14 +231,14 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// Writes the expedition counter request; only the character id is known, and a zero id
           /// produces a message with no known fields.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetTeamFightData a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetTeamFightData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetTeamFightData), a.GetType());
-            int _CharacterId = a.CharacterId;
+          private static void Write(global::game.service.data.MsgGetTeamFightData obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetTeamFightData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetTeamFightData), obj.GetType());
+            int _CharacterId = obj.CharacterId;
             if (_CharacterId != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -282,40 +282,40 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// Writes the expedition counter reply. Result and ResultMsg are fields 1 and 2 here and
           /// in the other reply types, so the same numbers must be kept if fields are added.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetTeamFightResult a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetTeamFightResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetTeamFightResult), a.GetType());
-            string _result = a.Result;
+          private static void Write(global::game.service.data.MsgGetTeamFightResult obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetTeamFightResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetTeamFightResult), obj.GetType());
+            string _result = obj.Result;
             if(_result != null) {
               if(_result != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_result, writer);
               }
             }
-            string _ResultMsg = a.ResultMsg;
+            string _ResultMsg = obj.ResultMsg;
             if(_ResultMsg != null) {
               if(_ResultMsg != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, writer);
               }
             }
-            int _TeamFightResidue = a.TeamFightResidue;
+            int _TeamFightResidue = obj.TeamFightResidue;
             // A zero remaining count is not written; the reader restores zero from the absent
             // field, so leaving it out loses nothing.
             if (_TeamFightResidue != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_TeamFightResidue, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_TeamFightResidue, writer);
             }
-            int _TeamResetResidue = a.TeamResetResidue;
+            int _TeamResetResidue = obj.TeamResetResidue;
             if (_TeamResetResidue != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_TeamResetResidue, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_TeamResetResidue, writer);
             }
-            int _TeamResetFreeResidue = a.TeamResetFreeResidue;
+            int _TeamResetFreeResidue = obj.TeamResetFreeResidue;
             if (_TeamResetFreeResidue != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_TeamResetFreeResidue, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_TeamResetFreeResidue, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -402,14 +402,14 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// <summary>
           /// Writes the wing attribute request, carrying only the character id.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetWingInfoData a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetWingInfoData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWingInfoData), a.GetType());
-            int _CharacterId = a.CharacterId;
+          private static void Write(global::game.service.data.MsgGetWingInfoData obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetWingInfoData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWingInfoData), obj.GetType());
+            int _CharacterId = obj.CharacterId;
             if (_CharacterId != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -452,32 +452,32 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// Writes the wing attribute reply. The wing info record is field 3 and is written only
           /// when non-null.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetWingInfoResult a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetWingInfoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWingInfoResult), a.GetType());
-            string _result = a.Result;
+          private static void Write(global::game.service.data.MsgGetWingInfoResult obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetWingInfoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWingInfoResult), obj.GetType());
+            string _result = obj.Result;
             if(_result != null) {
               if(_result != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_result, writer);
               }
             }
-            string _ResultMsg = a.ResultMsg;
+            string _ResultMsg = obj.ResultMsg;
             if(_ResultMsg != null) {
               if(_ResultMsg != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, writer);
               }
             }
-            var __WingInfo = a.WingInfo;
+            var __WingInfo = obj.WingInfo;
             if (__WingInfo != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             // Starting the sub-item before writing lets the writer fill in the record's length
             // prefix once EndSubItem is reached.
-            ProtoBuf.SubItemToken pFieldToken_4926 = ProtoBuf.ProtoWriter.StartSubItem(__WingInfo, b);
-              Write(__WingInfo, b);
-            ProtoBuf.ProtoWriter.EndSubItem(pFieldToken_4926, b);
+            ProtoBuf.SubItemToken pFieldToken_4926 = ProtoBuf.ProtoWriter.StartSubItem(__WingInfo, writer);
+              Write(__WingInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(pFieldToken_4926, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -555,14 +555,14 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// <summary>
           /// Writes the world-boss health request, carrying only the character id.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetWorldBossInfoData a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetWorldBossInfoData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossInfoData), a.GetType());
-            int _CharacterId = a.CharacterId;
+          private static void Write(global::game.service.data.MsgGetWorldBossInfoData obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetWorldBossInfoData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossInfoData), obj.GetType());
+            int _CharacterId = obj.CharacterId;
             if (_CharacterId != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -605,46 +605,46 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// Writes the world-boss health reply. Health and the alive flag are plain int32 values,
           /// and a zero, meaning none left or not alive, is simply left out.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetWorldBossInfoResult a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetWorldBossInfoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossInfoResult), a.GetType());
-            string _result = a.Result;
+          private static void Write(global::game.service.data.MsgGetWorldBossInfoResult obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetWorldBossInfoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossInfoResult), obj.GetType());
+            string _result = obj.Result;
             if(_result != null) {
               if(_result != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_result, writer);
               }
             }
-            string _ResultMsg = a.ResultMsg;
+            string _ResultMsg = obj.ResultMsg;
             if(_ResultMsg != null) {
               if(_ResultMsg != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, writer);
               }
             }
-            int _BossHp = a.BossHp;
+            int _BossHp = obj.BossHp;
             if (_BossHp != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_BossHp, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_BossHp, writer);
             }
-            int _BossMaxHp = a.BossMaxHp;
+            int _BossMaxHp = obj.BossMaxHp;
             // BossMaxHp is written independently of BossHp; a zero maximum is omitted just like
             // any other zero.
             if (_BossMaxHp != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_BossMaxHp, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_BossMaxHp, writer);
             }
-            int _IsAlive = a.IsAlive;
+            int _IsAlive = obj.IsAlive;
             // IsAlive is an int rather than a bool, so any non-zero value is sent as is.
             if (_IsAlive != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_IsAlive, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_IsAlive, writer);
             }
-            int _CheerCounts = a.CheerCounts;
+            int _CheerCounts = obj.CheerCounts;
             if (_CheerCounts != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CheerCounts, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CheerCounts, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -742,14 +742,14 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// <summary>
           /// Writes the ranking request, carrying only the character id.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetWorldBossTopTenData a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetWorldBossTopTenData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossTopTenData), a.GetType());
-            int _CharacterId = a.CharacterId;
+          private static void Write(global::game.service.data.MsgGetWorldBossTopTenData obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetWorldBossTopTenData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossTopTenData), obj.GetType());
+            int _CharacterId = obj.CharacterId;
             if (_CharacterId != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_CharacterId, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>
@@ -792,50 +792,50 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
           /// Writes the ranking reply. The requester's own rank and damage come first as fields 3
           /// and 4, followed by one field 5 record for each ranking entry.
           /// </summary>
-          private static void Write(global::game.service.data.MsgGetWorldBossTopTenResult a, ProtoBuf.ProtoWriter b) {
-            if (a.GetType() != typeof(global::game.service.data.MsgGetWorldBossTopTenResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossTopTenResult), a.GetType());
-            string _result = a.Result;
+          private static void Write(global::game.service.data.MsgGetWorldBossTopTenResult obj, ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::game.service.data.MsgGetWorldBossTopTenResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetWorldBossTopTenResult), obj.GetType());
+            string _result = obj.Result;
             if(_result != null) {
               if(_result != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_result, writer);
               }
             }
-            string _ResultMsg = a.ResultMsg;
+            string _ResultMsg = obj.ResultMsg;
             if(_ResultMsg != null) {
               if(_ResultMsg != "") {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(_ResultMsg, writer);
               }
             }
-            int _RoleRanking = a.RoleRanking;
+            int _RoleRanking = obj.RoleRanking;
             // A zero rank is not written, so a reader sees zero for both an unranked requester and
             // an unset field.
             if (_RoleRanking != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_RoleRanking, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_RoleRanking, writer);
             }
-            int _RoleHurt = a.RoleHurt;
+            int _RoleHurt = obj.RoleHurt;
             if (_RoleHurt != (int)0) {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-              ProtoBuf.ProtoWriter.WriteInt32(_RoleHurt, b);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+              ProtoBuf.ProtoWriter.WriteInt32(_RoleHurt, writer);
             }
             // A null list writes nothing, and so does an empty one, so the reader cannot tell them
             // apart. Each element is written as its own length-delimited field 5 record rather
             // than as one packed block.
-            if (a.RankingInfo != null) {
-              foreach (var subobj in a.RankingInfo) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
+            if (obj.RankingInfo != null) {
+              foreach (var subobj in obj.RankingInfo) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
                 // The token ties this nested record to its length prefix; every StartSubItem needs
                 // a matching EndSubItem with the same token before anything else is written.
-                ProtoBuf.SubItemToken pFieldToken_4930 = ProtoBuf.ProtoWriter.StartSubItem(subobj, b);
+                ProtoBuf.SubItemToken pFieldToken_4930 = ProtoBuf.ProtoWriter.StartSubItem(subobj, writer);
                 // Calls the Write overload for the ranking entry type; a null element in the list
                 // is not checked here.
-                Write(subobj, b);
-                ProtoBuf.ProtoWriter.EndSubItem(pFieldToken_4930, b);
+                Write(subobj, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(pFieldToken_4930, writer);
               }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           }
           
           /// <summary>

@@ -190,42 +190,42 @@ namespace game.service.data
         /// Writes an item attribute. Any field equal to zero is left out of the output; a reader
         /// leaves such a field at its default, so zero survives a round trip.
         /// </summary>
-        private static void Write(StructAttribute c__0, global::ProtoBuf.ProtoWriter s__1)
+        private static void Write(StructAttribute obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass would lose its extra members here, so it
             // throws instead.
-            if (c__0.GetType() != typeof(StructAttribute)) { TypeModel.ThrowUnexpectedSubtype(typeof(StructAttribute), c__0.GetType()); }
+            if (obj.GetType() != typeof(StructAttribute)) { TypeModel.ThrowUnexpectedSubtype(typeof(StructAttribute), obj.GetType()); }
             int value4 = (default(int));
-            value4 = c__0.Type;
+            value4 = obj.Type;
             // Field numbers 1 to 9 here must match the case labels in the matching Read, or values
             // will land on the wrong members.
-            if (value4 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value4, s__1); }
+            if (value4 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value4, writer); }
             int value5 = (default(int));
-            value5 = c__0.HaveTwoValue;
-            if (value5 != (default(int))) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value5, s__1); }
+            value5 = obj.HaveTwoValue;
+            if (value5 != (default(int))) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value5, writer); }
             int value6 = (default(int));
-            value6 = c__0.MinValue;
-            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value6, s__1); }
+            value6 = obj.MinValue;
+            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value6, writer); }
             int value7 = (default(int));
-            value7 = c__0.MaxValue;
-            if (value7 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value7, s__1); }
+            value7 = obj.MaxValue;
+            if (value7 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value7, writer); }
             int value8 = (default(int));
-            value8 = c__0.MinTempletValue;
-            if (value8 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value8, s__1); }
+            value8 = obj.MinTempletValue;
+            if (value8 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value8, writer); }
             int value9 = (default(int));
-            value9 = c__0.MaxTempletValue;
-            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value9, s__1); }
+            value9 = obj.MaxTempletValue;
+            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value9, writer); }
             int value10 = (default(int));
-            value10 = c__0.AttributeStar;
-            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value10, s__1); }
+            value10 = obj.AttributeStar;
+            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value10, writer); }
             int value11 = (default(int));
-            value11 = c__0.MinTempletValue2;
-            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value11, s__1); }
+            value11 = obj.MinTempletValue2;
+            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value11, writer); }
             int value12 = (default(int));
-            value12 = c__0.MaxTempletValue2;
-            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value12, s__1); }
+            value12 = obj.MaxTempletValue2;
+            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value12, writer); }
             // Re-emits any unknown fields kept by Read, after all the known fields.
-            ProtoWriter.AppendExtensionData(c__0, s__1);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -289,39 +289,39 @@ namespace game.service.data
         /// Writes one battlefield participant. Scalars equal to zero and strings that are null or
         /// empty are left out.
         /// </summary>
-        private static void Write(StructBattlefieldUserInfo c__0, global::ProtoBuf.ProtoWriter s__1)
+        private static void Write(StructBattlefieldUserInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (c__0.GetType() != typeof(StructBattlefieldUserInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(StructBattlefieldUserInfo), c__0.GetType()); }
+            if (obj.GetType() != typeof(StructBattlefieldUserInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(StructBattlefieldUserInfo), obj.GetType()); }
             int value6 = (default(int));
-            value6 = c__0.RoleId;
-            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value6, s__1); }
+            value6 = obj.RoleId;
+            if (value6 != (default(int))) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value6, writer); }
             string value7 = (default(string));
-            value7 = c__0.RoleName;
+            value7 = obj.RoleName;
             // Null and empty names are both left out, so the reader cannot tell them apart.
-            if (value7 != null) { if (value7 != "") { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, s__1); ProtoWriter.WriteString(value7, s__1); } }
+            if (value7 != null) { if (value7 != "") { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); ProtoWriter.WriteString(value7, writer); } }
             global::game.service.data.StructBattlefieldUserInfo.HordeType value8 = default(global::game.service.data.StructBattlefieldUserInfo.HordeType);
-            value8 = c__0.Horde;
+            value8 = obj.Horde;
             // HordeTypeRed is treated as the default and is never written; a reader that sees no field 3
             // leaves Horde at its own default. On the wire, HordeTypeRed is the number 1 and HordeTypeBlue is 2. Any
             // other enum value throws rather than writing an undefined number.
-            if (value8 != global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, s__1); var __pb__value8 = value8; switch (__pb__value8) { case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed: ProtoWriter.WriteInt32(1, s__1); break; case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeBlue: ProtoWriter.WriteInt32(2, s__1); break; default: ProtoWriter.ThrowEnumException(s__1, __pb__value8); break; } }
+            if (value8 != global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed) { ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); var __pb__value8 = value8; switch (__pb__value8) { case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeRed: ProtoWriter.WriteInt32(1, writer); break; case global::game.service.data.StructBattlefieldUserInfo.HordeType.HordeTypeBlue: ProtoWriter.WriteInt32(2, writer); break; default: ProtoWriter.ThrowEnumException(writer, __pb__value8); break; } }
             int value9 = (default(int));
-            value9 = c__0.Position;
-            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value9, s__1); }
+            value9 = obj.Position;
+            if (value9 != (default(int))) { ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value9, writer); }
             int value10 = (default(int));
-            value10 = c__0.RemainHp;
-            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value10, s__1); }
+            value10 = obj.RemainHp;
+            if (value10 != (default(int))) { ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value10, writer); }
             int value11 = (default(int));
-            value11 = c__0.RemainMp;
-            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value11, s__1); }
+            value11 = obj.RemainMp;
+            if (value11 != (default(int))) { ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value11, writer); }
             int value12 = (default(int));
-            value12 = c__0.SkillId;
-            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value12, s__1); }
+            value12 = obj.SkillId;
+            if (value12 != (default(int))) { ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value12, writer); }
             int value13 = (default(int));
-            value13 = c__0.Profession;
-            if (value13 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value13, s__1); }
+            value13 = obj.Profession;
+            if (value13 != (default(int))) { ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value13, writer); }
             List<int> value14 = (default(List<int>));
-            value14 = c__0.BuffList;
+            value14 = obj.BuffList;
             // A null list writes nothing. An empty list also writes nothing, so the reader cannot
             // tell null from empty.
             if (value14 != null)
@@ -331,33 +331,33 @@ namespace game.service.data
                 // block. The reader accepts both forms.
                 foreach (var item in list)
                 {
-                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, s__1);
-                    ProtoWriter.WriteInt32(item, s__1);
+                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+                    ProtoWriter.WriteInt32(item, writer);
                 }
             }
             int value15 = (default(int));
-            value15 = c__0.HpChange;
-            if (value15 != (default(int))) { ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value15, s__1); }
+            value15 = obj.HpChange;
+            if (value15 != (default(int))) { ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value15, writer); }
             int value16 = (default(int));
-            value16 = c__0.MpChange;
-            if (value16 != (default(int))) { ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value16, s__1); }
+            value16 = obj.MpChange;
+            if (value16 != (default(int))) { ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value16, writer); }
             int value17 = (default(int));
-            value17 = c__0.Hit;
-            if (value17 != (default(int))) { ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value17, s__1); }
+            value17 = obj.Hit;
+            if (value17 != (default(int))) { ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value17, writer); }
             int value18 = (default(int));
-            value18 = c__0.HpHurt;
-            if (value18 != (default(int))) { ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value18, s__1); }
+            value18 = obj.HpHurt;
+            if (value18 != (default(int))) { ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value18, writer); }
             int value19 = (default(int));
-            value19 = c__0.ImmuneHurt;
-            if (value19 != (default(int))) { ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value19, s__1); }
+            value19 = obj.ImmuneHurt;
+            if (value19 != (default(int))) { ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value19, writer); }
             int value20 = (default(int));
-            value20 = c__0.IsSkipFight;
-            if (value20 != (default(int))) { ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value20, s__1); }
+            value20 = obj.IsSkipFight;
+            if (value20 != (default(int))) { ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value20, writer); }
             int value21 = (default(int));
-            value21 = c__0.IsBeCri;
-            if (value21 != (default(int))) { ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value21, s__1); }
+            value21 = obj.IsBeCri;
+            if (value21 != (default(int))) { ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value21, writer); }
             List<global::game.service.data.StructTiggerBuff> value22 = (default(List<global::game.service.data.StructTiggerBuff>));
-            value22 = c__0.TiggerBuff;
+            value22 = obj.TiggerBuff;
             if (value22 != null)
             {
                 List<global::game.service.data.StructTiggerBuff> list = value22;
@@ -365,17 +365,17 @@ namespace game.service.data
                 {
                     // Each triggered buff is written as a length-prefixed sub-message. The start
                     // and end calls wrap the nested write so its length can be filled in.
-                    ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, s__1);
-                    SubItemToken token = ProtoWriter.StartSubItem(item, s__1);
-                    Write(item, s__1);
-                    ProtoWriter.EndSubItem(token, s__1);
+                    ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             int value23 = (default(int));
-            value23 = c__0.Armor;
-            if (value23 != (default(int))) { ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, s__1); ProtoWriter.WriteInt32(value23, s__1); }
+            value23 = obj.Armor;
+            if (value23 != (default(int))) { ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer); ProtoWriter.WriteInt32(value23, writer); }
             // Unknown fields kept from an earlier Read go out last.
-            ProtoWriter.AppendExtensionData(c__0, s__1);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>

@@ -7,64 +7,64 @@ namespace game.service.data
 {
     public sealed partial class GameProtocols : TypeModel
     {
-        private static void Write(SturctItemInfo a, ProtoWriter b)
+        private static void Write(SturctItemInfo obj, ProtoWriter writer)
         {
             // Exact type match only, so a subclass is rejected rather than written without its
             // extra fields.
-            if( a.GetType() != typeof(SturctItemInfo) ) ThrowUnexpectedSubtype(typeof(SturctItemInfo), a.GetType());
+            if( obj.GetType() != typeof(SturctItemInfo) ) ThrowUnexpectedSubtype(typeof(SturctItemInfo), obj.GetType());
             {
-                int ItemId = a.ItemId;
+                int ItemId = obj.ItemId;
                 // Zero is omitted, so a reader sees 0 only as the default. Example: ItemId 300
                 // becomes header byte 0x08 then 0xAC 0x02. A negative value takes ten bytes.
-                if(ItemId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(ItemId, b); }
+                if(ItemId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemId, writer); }
             }
             {
-                int ItemTempletId = a.ItemTempletId;
-                if(ItemTempletId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(ItemTempletId, b); }
+                int ItemTempletId = obj.ItemTempletId;
+                if(ItemTempletId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemTempletId, writer); }
             }
             {
-                int ItemStreng = a.ItemStreng;
-                if(ItemStreng != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(ItemStreng, b); }
+                int ItemStreng = obj.ItemStreng;
+                if(ItemStreng != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemStreng, writer); }
             }
             {
-                int Position = a.Position;
-                if(Position != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(Position, b); }
+                int Position = obj.Position;
+                if(Position != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(Position, writer); }
             }
             {
-                int ItemStack = a.ItemStack;
-                if(ItemStack != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); ProtoWriter.WriteInt32(ItemStack, b); }
+                int ItemStack = obj.ItemStack;
+                if(ItemStack != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemStack, writer); }
             }
             {
-                int ItemFightPower = a.ItemFightPower;
-                if(ItemFightPower != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, b); ProtoWriter.WriteInt32(ItemFightPower, b); }
+                int ItemFightPower = obj.ItemFightPower;
+                if(ItemFightPower != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemFightPower, writer); }
             }
             {
-                int ItemQulity = a.ItemQulity;
-                if(ItemQulity != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, b); ProtoWriter.WriteInt32(ItemQulity, b); }
+                int ItemQulity = obj.ItemQulity;
+                if(ItemQulity != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemQulity, writer); }
             }
             {
-                StructEquipAttribute Attribute = a.Attribute;
+                StructEquipAttribute Attribute = obj.Attribute;
                 // The sub-message is length-prefixed (header byte 66), and a null Attribute writes
                 // nothing.
-                if( (object)Attribute != null ){ ProtoWriter.WriteFieldHeader(8, WireType.String, b); SubItemToken writeToken = ProtoWriter.StartSubItem(Attribute, b); GameProtocols.Write(Attribute, b); ProtoWriter.EndSubItem(writeToken, b); }
+                if( (object)Attribute != null ){ ProtoWriter.WriteFieldHeader(8, WireType.String, writer); SubItemToken writeToken = ProtoWriter.StartSubItem(Attribute, writer); GameProtocols.Write(Attribute, writer); ProtoWriter.EndSubItem(writeToken, writer); }
             }
             {
-                int ItemGodFlg = a.ItemGodFlg;
-                if(ItemGodFlg != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, b); ProtoWriter.WriteInt32(ItemGodFlg, b); }
+                int ItemGodFlg = obj.ItemGodFlg;
+                if(ItemGodFlg != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemGodFlg, writer); }
             }
             {
-                int ItemStrengFailedTime = a.ItemStrengFailedTime;
-                if(ItemStrengFailedTime != 0) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, b); ProtoWriter.WriteInt32(ItemStrengFailedTime, b); }
+                int ItemStrengFailedTime = obj.ItemStrengFailedTime;
+                if(ItemStrengFailedTime != 0) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer); ProtoWriter.WriteInt32(ItemStrengFailedTime, writer); }
             }
             {
-                List<int> ItemWishValues = a.ItemWishValues;
+                List<int> ItemWishValues = obj.ItemWishValues;
                 // Each element gets its own field-11 header, not a packed block. An empty list
                 // writes nothing, so on the wire it looks the same as null.
-                if( ItemWishValues != null ) { List<int> list = ItemWishValues;foreach( int num in list ) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, b); ProtoWriter.WriteInt32(num, b); } }
+                if( ItemWishValues != null ) { List<int> list = ItemWishValues;foreach( int num in list ) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); } }
             }
             // Writes back any unknown fields kept from an earlier read, so they survive a round
             // trip.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -72,161 +72,161 @@ namespace game.service.data
         /// Fields missing from the input keep their current values, so a zero sent by Write never
         /// resets a field that is already set.
         /// </summary>
-        private static SturctItemInfo Read(SturctItemInfo a, ProtoReader b)
+        private static SturctItemInfo Read(SturctItemInfo obj, ProtoReader reader)
         {
             int num;
             // A header of 0 means the end of this message or sub-message.
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             {
                 switch(num)
                 {
                     case 1:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
                             // Registers the new object with the reader before its fields are
                             // filled, as every creation site here does.
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemId = b.ReadInt32();
+                        obj.ItemId = reader.ReadInt32();
                         continue;
                     case 2:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemTempletId = b.ReadInt32();
+                        obj.ItemTempletId = reader.ReadInt32();
                         continue;
                     case 3:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemStreng = b.ReadInt32();
+                        obj.ItemStreng = reader.ReadInt32();
                         continue;
                     case 4:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.Position = b.ReadInt32();
+                        obj.Position = reader.ReadInt32();
                         continue;
                     case 5:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemStack = b.ReadInt32();
+                        obj.ItemStack = reader.ReadInt32();
                         continue;
                     case 6:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemFightPower = b.ReadInt32();
+                        obj.ItemFightPower = reader.ReadInt32();
                         continue;
                     case 7:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemQulity = b.ReadInt32();
+                        obj.ItemQulity = reader.ReadInt32();
                         continue;
                     case 8:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        StructEquipAttribute oldval_8 = a.Attribute;
-                        SubItemToken token_8 = ProtoReader.StartSubItem(b);
-                        StructEquipAttribute newval_8 = GameProtocols.Read(oldval_8, b);
-                        ProtoReader.EndSubItem(token_8, b);
+                        StructEquipAttribute oldval_8 = obj.Attribute;
+                        SubItemToken token_8 = ProtoReader.StartSubItem(reader);
+                        StructEquipAttribute newval_8 = GameProtocols.Read(oldval_8, reader);
+                        ProtoReader.EndSubItem(token_8, reader);
                         // A null result keeps the existing Attribute instead of clearing it.
-                        if((object)newval_8 != null) { a.Attribute = newval_8; }
+                        if((object)newval_8 != null) { obj.Attribute = newval_8; }
                         continue;
                     case 9:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemGodFlg = b.ReadInt32();
+                        obj.ItemGodFlg = reader.ReadInt32();
                         continue;
                     case 10:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        a.ItemStrengFailedTime = b.ReadInt32();
+                        obj.ItemStrengFailedTime = reader.ReadInt32();
                         continue;
                     case 11:
-                        if((object)a == null)
+                        if((object)obj == null)
                         {
                             SturctItemInfo pb_ = new SturctItemInfo();
-                            ProtoReader.NoteObject(pb_, b);
-                            a = pb_;
+                            ProtoReader.NoteObject(pb_, reader);
+                            obj = pb_;
                         }
-                        List<int> list_11 = a.ItemWishValues;
+                        List<int> list_11 = obj.ItemWishValues;
                         if(list_11 == null) { list_11 = new List<int>(); }
                         // Both encodings of field 11 are accepted: repeated single values, or one
                         // length-prefixed packed block.
-                        if(b.WireType != WireType.String)
+                        if(reader.WireType != WireType.String)
                         {
                         int num_11;
-                        num_11 = b.FieldNumber;
+                        num_11 = reader.FieldNumber;
                         // Consumes every following header that repeats field 11, so a run of
                         // values is added in one pass.
-                        do { list_11.Add(b.ReadInt32()); } while(b.TryReadFieldHeader(num_11));
+                        do { list_11.Add(reader.ReadInt32()); } while(reader.TryReadFieldHeader(num_11));
                         }
-                        else { SubItemToken token_11 = ProtoReader.StartSubItem(b);while(ProtoReader.HasSubValue(WireType.Variant, b)) { list_11.Add(b.ReadInt32()); }ProtoReader.EndSubItem(token_11, b); }
+                        else { SubItemToken token_11 = ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Variant, reader)) { list_11.Add(reader.ReadInt32()); }ProtoReader.EndSubItem(token_11, reader); }
                         continue;
                 }
                 // Fields with no case here are stored as extension data rather than dropped.
-                if((object)a == null)
+                if((object)obj == null)
                 {
                     SturctItemInfo pb_ = new SturctItemInfo();
-                    ProtoReader.NoteObject(pb_, b);
-                    a = pb_;
+                    ProtoReader.NoteObject(pb_, reader);
+                    obj = pb_;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
             // Empty input still returns a fresh object, never null.
-            if((object)a == null)
+            if((object)obj == null)
             {
                 SturctItemInfo pb_ = new SturctItemInfo();
-                ProtoReader.NoteObject(pb_, b);
-                a = pb_;
+                ProtoReader.NoteObject(pb_, reader);
+                obj = pb_;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Returns -1 when the type is not in knownTypes.
         /// </summary>
-        protected override int GetKeyImpl(Type a)
+        protected override int GetKeyImpl(Type type)
         {
-            int m;
-            if(knownTypes.TryGetValue(a, out m))
+            int key;
+            if(knownTypes.TryGetValue(type, out key))
             {
-                return m;
+                return key;
             }
             return -1;
         }
