@@ -14,8 +14,8 @@ namespace game.service.data
 	/// The exact-type check rejects subclasses, because this writer knows only the fields of
 	/// MsgCompoundItemData. An extra subclass field would be lost silently, so it throws instead.
 	/// </summary>
-	private static void Write(MsgCompoundItemData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundItemData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemData), ((object)obj).GetType());
+	private static void Write(MsgCompoundItemData obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgCompoundItemData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemData), obj.GetType());
       int num = obj.CharacterId;
       // Zero is the default, so it is never written. A CharacterId of 0 arrives as absent and
       // leaves the target's current value in place.
@@ -46,7 +46,7 @@ namespace game.service.data
       }
       // Appended last, so unknown fields kept from an earlier read follow the known fields and
       // survive a read-then-write round trip.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -66,7 +66,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemData instance = new MsgCompoundItemData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
               obj = instance;
             }
             // A later occurrence of field 1 overwrites an earlier one, so the last value in the
@@ -77,7 +77,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemData msgCompoundItemData = new MsgCompoundItemData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemData, reader);
               obj = msgCompoundItemData;
             }
             List<int> list = obj.ItemIdList;
@@ -114,10 +114,10 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemData msgCompoundItemData = new MsgCompoundItemData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemData, reader);
               obj = msgCompoundItemData;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -126,14 +126,14 @@ namespace game.service.data
       if(obj == null)
       {
         MsgCompoundItemData instance = new MsgCompoundItemData();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
         obj = instance;
       }
       return obj;
     }
     
-    private static void Write(MsgCompoundItemResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundItemResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemResult), ((object)obj).GetType());
+    private static void Write(MsgCompoundItemResult obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgCompoundItemResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundItemResult), obj.GetType());
       string str1 = obj.Result;
       // Null and empty strings both write nothing. A reader therefore sees an empty Result as
       // unset and keeps whatever value the target object already had.
@@ -151,7 +151,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         // StartSubItem receives the object itself, so the writer can track the nested item while
         // its body is written.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) sturctItemInfo, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sturctItemInfo, writer);
         Write(sturctItemInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -175,7 +175,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static MsgCompoundItemResult Read(MsgCompoundItemResult obj, ProtoReader reader) {
@@ -188,7 +188,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
               obj = msgCompoundItemResult;
             }
             // A string field is assigned only when the read returns non-null. A missing value
@@ -201,7 +201,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
               obj = msgCompoundItemResult;
             }
             // The existing EquipmentInfo is passed in, so fields from the stream merge into it
@@ -220,7 +220,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
               obj = msgCompoundItemResult;
             }
             obj.GetEnergy = reader.ReadInt32();
@@ -229,7 +229,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
               obj = msgCompoundItemResult;
             }
             obj.Energy = reader.ReadInt32();
@@ -238,7 +238,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
               obj = msgCompoundItemResult;
             }
             obj.StrengthenItems = reader.ReadInt32();
@@ -247,17 +247,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
               obj = msgCompoundItemResult;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgCompoundItemResult msgCompoundItemResult = new MsgCompoundItemResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundItemResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgCompoundItemResult, reader);
         obj = msgCompoundItemResult;
       }
       return obj;
@@ -267,8 +267,8 @@ namespace game.service.data
     /// Carries a character id and a pet template id. Zero values are omitted, the same as the other
     /// int fields.
     /// </summary>
-    private static void Write(MsgCompoundPetData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundPetData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetData), ((object)obj).GetType());
+    private static void Write(MsgCompoundPetData obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgCompoundPetData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetData), obj.GetType());
       int num1 = obj.CharacterId;
       if(num1 != 0)
       {
@@ -281,7 +281,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -298,7 +298,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetData, reader);
               obj = msgCompoundPetData;
             }
             obj.CharacterId = reader.ReadInt32();
@@ -307,7 +307,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetData, reader);
               obj = msgCompoundPetData;
             }
             obj.PetTempletId = reader.ReadInt32();
@@ -316,17 +316,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetData, reader);
               obj = msgCompoundPetData;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgCompoundPetData msgCompoundPetData = new MsgCompoundPetData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgCompoundPetData, reader);
         obj = msgCompoundPetData;
       }
       return obj;
@@ -336,8 +336,8 @@ namespace game.service.data
     /// The result message carries two optional strings and an optional template id. Each one is
     /// written only when it is set.
     /// </summary>
-    private static void Write(MsgCompoundPetResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCompoundPetResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetResult), ((object)obj).GetType());
+    private static void Write(MsgCompoundPetResult obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgCompoundPetResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCompoundPetResult), obj.GetType());
       string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
@@ -356,7 +356,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static MsgCompoundPetResult Read(MsgCompoundPetResult obj, ProtoReader reader) {
@@ -369,7 +369,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetResult, reader);
               obj = msgCompoundPetResult;
             }
             string str1 = reader.ReadString();
@@ -380,7 +380,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetResult, reader);
               obj = msgCompoundPetResult;
             }
             string str2 = reader.ReadString();
@@ -391,7 +391,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetResult, reader);
               obj = msgCompoundPetResult;
             }
             obj.PetTempletId = reader.ReadInt32();
@@ -400,17 +400,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCompoundPetResult, reader);
               obj = msgCompoundPetResult;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgCompoundPetResult msgCompoundPetResult = new MsgCompoundPetResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCompoundPetResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgCompoundPetResult, reader);
         obj = msgCompoundPetResult;
       }
       return obj;
@@ -420,8 +420,8 @@ namespace game.service.data
     /// The key is written only when it is non-empty. A request with an empty key goes out carrying
     /// only the character id.
     /// </summary>
-    private static void Write(MsgConvertCDKeyData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgConvertCDKeyData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyData), ((object)obj).GetType());
+    private static void Write(MsgConvertCDKeyData obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgConvertCDKeyData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyData), obj.GetType());
       int num = obj.CharacterId;
       if(num != 0)
       {
@@ -434,7 +434,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(str, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -451,7 +451,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyData, reader);
               obj = msgConvertCdKeyData;
             }
             MsgConvertCDKeyData msgConvertCdKeyData1 = obj;
@@ -462,7 +462,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyData, reader);
               obj = msgConvertCdKeyData;
             }
             string str = reader.ReadString();
@@ -473,17 +473,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyData, reader);
               obj = msgConvertCdKeyData;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgConvertCDKeyData msgConvertCdKeyData = new MsgConvertCDKeyData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyData, reader);
         obj = msgConvertCdKeyData;
       }
       return obj;
@@ -493,8 +493,8 @@ namespace game.service.data
     /// Both strings are optional, so a result with neither set encodes to just the kept unknown
     /// fields.
     /// </summary>
-    private static void Write(MsgConvertCDKeyResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgConvertCDKeyResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyResult), ((object)obj).GetType());
+    private static void Write(MsgConvertCDKeyResult obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgConvertCDKeyResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgConvertCDKeyResult), obj.GetType());
       string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
@@ -507,7 +507,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(str2, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static MsgConvertCDKeyResult Read(MsgConvertCDKeyResult obj, ProtoReader reader) {
@@ -520,7 +520,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyResult, reader);
               obj = msgConvertCdKeyResult;
             }
             string str1 = reader.ReadString();
@@ -531,7 +531,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyResult, reader);
               obj = msgConvertCdKeyResult;
             }
             string str2 = reader.ReadString();
@@ -542,17 +542,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyResult, reader);
               obj = msgConvertCdKeyResult;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgConvertCDKeyResult msgConvertCdKeyResult = new MsgConvertCDKeyResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgConvertCdKeyResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgConvertCdKeyResult, reader);
         obj = msgConvertCdKeyResult;
       }
       return obj;
@@ -561,8 +561,8 @@ namespace game.service.data
     /// <summary>
     /// The guild name follows the same rule as other strings: null and empty both write nothing.
     /// </summary>
-    private static void Write(MsgCreateGuildData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCreateGuildData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildData), ((object)obj).GetType());
+    private static void Write(MsgCreateGuildData obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgCreateGuildData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildData), obj.GetType());
       int num = obj.CharacterId;
       if(num != 0)
       {
@@ -575,7 +575,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(str, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -591,7 +591,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCreateGuildData, reader);
               obj = msgCreateGuildData;
             }
             int num2 = reader.ReadInt32();
@@ -601,7 +601,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCreateGuildData, reader);
               obj = msgCreateGuildData;
             }
             string str = reader.ReadString();
@@ -612,17 +612,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCreateGuildData, reader);
               obj = msgCreateGuildData;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgCreateGuildData msgCreateGuildData = new MsgCreateGuildData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgCreateGuildData, reader);
         obj = msgCreateGuildData;
       }
       return obj;
@@ -631,8 +631,8 @@ namespace game.service.data
     /// <summary>
     /// Writes the Result and ResultMsg strings only when they are non-empty.
     /// </summary>
-    private static void Write(MsgCreateGuildResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgCreateGuildResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildResult), ((object)obj).GetType());
+    private static void Write(MsgCreateGuildResult obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgCreateGuildResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgCreateGuildResult), obj.GetType());
       string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
@@ -645,7 +645,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(str2, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static MsgCreateGuildResult Read(MsgCreateGuildResult obj, ProtoReader reader) {
@@ -658,7 +658,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCreateGuildResult, reader);
               obj = msgCreateGuildResult;
             }
             string str1 = reader.ReadString();
@@ -669,7 +669,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCreateGuildResult, reader);
               obj = msgCreateGuildResult;
             }
             string str2 = reader.ReadString();
@@ -680,17 +680,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgCreateGuildResult, reader);
               obj = msgCreateGuildResult;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgCreateGuildResult msgCreateGuildResult = new MsgCreateGuildResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgCreateGuildResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgCreateGuildResult, reader);
         obj = msgCreateGuildResult;
       }
       return obj;
@@ -699,8 +699,8 @@ namespace game.service.data
     /// <summary>
     /// Mail ids are written unpacked under field 2, one header per id. Order follows the list.
     /// </summary>
-    private static void Write(MsgDeleteMailData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgDeleteMailData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailData), ((object)obj).GetType());
+    private static void Write(MsgDeleteMailData obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgDeleteMailData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailData), obj.GetType());
       int num = obj.CharacterId;
       if(num != 0)
       {
@@ -726,7 +726,7 @@ namespace game.service.data
           enumerator.Dispose();
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static MsgDeleteMailData Read(MsgDeleteMailData obj, ProtoReader reader) {
@@ -739,7 +739,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailData, reader);
               obj = msgDeleteMailData;
             }
             obj.CharacterId = reader.ReadInt32();
@@ -748,7 +748,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailData, reader);
               obj = msgDeleteMailData;
             }
             List<int> list = obj.MailId;
@@ -777,17 +777,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailData, reader);
               obj = msgDeleteMailData;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgDeleteMailData msgDeleteMailData = new MsgDeleteMailData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgDeleteMailData, reader);
         obj = msgDeleteMailData;
       }
       return obj;
@@ -797,8 +797,8 @@ namespace game.service.data
     /// The list of deleted mail ids uses field 3, after the two result strings, and each id gets
     /// its own header.
     /// </summary>
-    private static void Write(MsgDeleteMailResult obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgDeleteMailResult))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailResult), ((object)obj).GetType());
+    private static void Write(MsgDeleteMailResult obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgDeleteMailResult))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgDeleteMailResult), obj.GetType());
       string str1 = obj.Result;
       if(str1 != null && !(str1 == ""))
       {
@@ -829,7 +829,7 @@ namespace game.service.data
           enumerator.Dispose();
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -846,7 +846,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailResult, reader);
               obj = msgDeleteMailResult;
             }
             string str1 = reader.ReadString();
@@ -857,7 +857,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailResult, reader);
               obj = msgDeleteMailResult;
             }
             string str2 = reader.ReadString();
@@ -868,7 +868,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailResult, reader);
               obj = msgDeleteMailResult;
             }
             List<int> list = obj.MailId;
@@ -897,17 +897,17 @@ namespace game.service.data
             if(obj == null)
             {
               MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-              ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgDeleteMailResult, reader);
               obj = msgDeleteMailResult;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if(obj == null)
       {
         MsgDeleteMailResult msgDeleteMailResult = new MsgDeleteMailResult();
-        ProtoBuf.ProtoReader.NoteObject((object) msgDeleteMailResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgDeleteMailResult, reader);
         obj = msgDeleteMailResult;
       }
       return obj;
@@ -917,15 +917,15 @@ namespace game.service.data
     /// Only the character id is carried. A request with CharacterId 0 encodes to nothing but its
     /// kept unknown fields.
     /// </summary>
-    private static void Write(MsgEmployMinerData obj, ProtoWriter writer) {   if(((object)obj).GetType() != typeof(MsgEmployMinerData))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEmployMinerData), ((object)obj).GetType());
+    private static void Write(MsgEmployMinerData obj, ProtoWriter writer) {   if(obj.GetType() != typeof(MsgEmployMinerData))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEmployMinerData), obj.GetType());
       int num = obj.CharacterId;
       if(num != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -942,7 +942,7 @@ namespace game.service.data
             if(obj == null)
             {
               MsgEmployMinerData msgEmployMinerData = new MsgEmployMinerData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgEmployMinerData, reader);
               obj = msgEmployMinerData;
             }
             obj.CharacterId = reader.ReadInt32();
@@ -951,10 +951,10 @@ namespace game.service.data
             if(obj == null)
             {
               MsgEmployMinerData msgEmployMinerData = new MsgEmployMinerData();
-              ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, reader);
+              ProtoBuf.ProtoReader.NoteObject(msgEmployMinerData, reader);
               obj = msgEmployMinerData;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -962,7 +962,7 @@ namespace game.service.data
       if(obj == null)
       {
         MsgEmployMinerData msgEmployMinerData = new MsgEmployMinerData();
-        ProtoBuf.ProtoReader.NoteObject((object) msgEmployMinerData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgEmployMinerData, reader);
         obj = msgEmployMinerData;
       }
       return obj;

@@ -12,7 +12,7 @@ namespace game.service.data
     // cannot write, so it is rejected here rather than partly written.
     if (obj.GetType() != typeof(MsgEmployMinerResult))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEmployMinerResult), obj.GetType());
-    string result = ((MsgEmployMinerResult)obj).Result;
+    string result = obj.Result;
     // Null and "" are both left off the wire. On read, a missing field leaves Result as it already
     // was, so an empty string cannot be told apart from an unset one after a round trip.
     if (result != null && result != "")
@@ -22,13 +22,13 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(result, writer);
     }
-    string resultMsg = ((MsgEmployMinerResult)obj).ResultMsg;
+    string resultMsg = obj.ResultMsg;
     if (resultMsg != null && resultMsg != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(resultMsg, writer);
     }
-    int miners = ((MsgEmployMinerResult) obj).Miners;
+    int miners = obj.Miners;
     // Zero is skipped, so a reader that gets no field 3 keeps its own Miners value. This only
     // gives 0 when the object starts at its default.
     if (miners != 0)
@@ -39,7 +39,7 @@ namespace game.service.data
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(miners, writer);
     }
-    int maxMiners = ((MsgEmployMinerResult) obj).MaxMiners;
+    int maxMiners = obj.MaxMiners;
     if (maxMiners != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
@@ -47,7 +47,7 @@ namespace game.service.data
     }
     // Unknown fields kept from an earlier read are written back after the known ones. This lets a
     // message from a newer peer pass through this client without losing data.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -70,7 +70,7 @@ private static MsgEmployMinerResult Read(MsgEmployMinerResult obj, ProtoBuf.Prot
                     MsgEmployMinerResult msgEmployMinerResult = new MsgEmployMinerResult();
                     // The new object is registered with the reader before its fields are filled.
                     // Any reference tracking then sees the same instance that is returned.
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEmployMinerResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEmployMinerResult, reader);
                     obj = msgEmployMinerResult;
                 }
                 string str1 = reader.ReadString();
@@ -85,7 +85,7 @@ private static MsgEmployMinerResult Read(MsgEmployMinerResult obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEmployMinerResult msgEmployMinerResult = new MsgEmployMinerResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEmployMinerResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEmployMinerResult, reader);
                     obj = msgEmployMinerResult;
                 }
                 string str2 = reader.ReadString();
@@ -99,7 +99,7 @@ private static MsgEmployMinerResult Read(MsgEmployMinerResult obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEmployMinerResult msgEmployMinerResult = new MsgEmployMinerResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEmployMinerResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEmployMinerResult, reader);
                     obj = msgEmployMinerResult;
                 }
                 int num = reader.ReadInt32();
@@ -111,7 +111,7 @@ private static MsgEmployMinerResult Read(MsgEmployMinerResult obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEmployMinerResult msgEmployMinerResult = new MsgEmployMinerResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEmployMinerResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEmployMinerResult, reader);
                     obj = msgEmployMinerResult;
                 }
                 int num1 = reader.ReadInt32();
@@ -123,10 +123,10 @@ private static MsgEmployMinerResult Read(MsgEmployMinerResult obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEmployMinerResult msgEmployMinerResult = new MsgEmployMinerResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEmployMinerResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEmployMinerResult, reader);
                     obj = msgEmployMinerResult;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
@@ -135,7 +135,7 @@ private static MsgEmployMinerResult Read(MsgEmployMinerResult obj, ProtoBuf.Prot
     if (obj == null)
     {
         MsgEmployMinerResult msgEmployMinerResult = new MsgEmployMinerResult();
-        ProtoBuf.ProtoReader.NoteObject((object)msgEmployMinerResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgEmployMinerResult, reader);
         obj = msgEmployMinerResult;
     }
     return obj;
@@ -149,19 +149,19 @@ private static void Write(MsgEnergyLotteryData obj, ProtoBuf.ProtoWriter writer)
 {
     if (obj.GetType() != typeof(MsgEnergyLotteryData))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEnergyLotteryData), obj.GetType());
-    int characterId = ((MsgEnergyLotteryData) obj).CharacterId;
+    int characterId = obj.CharacterId;
     if (characterId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
     }
-    int lotteryType = ((MsgEnergyLotteryData) obj).LotteryType;
+    int lotteryType = obj.LotteryType;
     if (lotteryType != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(lotteryType, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -181,7 +181,7 @@ private static MsgEnergyLotteryData Read(MsgEnergyLotteryData obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEnergyLotteryData lotteryData = new MsgEnergyLotteryData();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryData, reader);
                     obj = lotteryData;
                 }
                 int num1 = reader.ReadInt32();
@@ -191,7 +191,7 @@ private static MsgEnergyLotteryData Read(MsgEnergyLotteryData obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEnergyLotteryData lotteryData = new MsgEnergyLotteryData();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryData, reader);
                     obj = lotteryData;
                 }
                 int num2 = reader.ReadInt32();
@@ -201,10 +201,10 @@ private static MsgEnergyLotteryData Read(MsgEnergyLotteryData obj, ProtoBuf.Prot
                 if (obj == null)
                 {
                     MsgEnergyLotteryData lotteryData = new MsgEnergyLotteryData();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryData, reader);
                     obj = lotteryData;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
@@ -212,7 +212,7 @@ private static MsgEnergyLotteryData Read(MsgEnergyLotteryData obj, ProtoBuf.Prot
     if (obj == null)
     {
         MsgEnergyLotteryData lotteryData = new MsgEnergyLotteryData();
-        ProtoBuf.ProtoReader.NoteObject((object)lotteryData, reader);
+        ProtoBuf.ProtoReader.NoteObject(lotteryData, reader);
         obj = lotteryData;
     }
     return obj;
@@ -225,19 +225,19 @@ private static void Write(MsgEnergyLotteryResult obj, ProtoBuf.ProtoWriter write
 {
     if (obj.GetType() != typeof(MsgEnergyLotteryResult))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEnergyLotteryResult), obj.GetType());
-    string result = ((MsgEnergyLotteryResult) obj).Result;
+    string result = obj.Result;
     if (result != null && result != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(result, writer);
     }
-    string resultMsg = ((MsgEnergyLotteryResult) obj).ResultMsg;
+    string resultMsg = obj.ResultMsg;
     if (resultMsg != null && resultMsg != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(resultMsg, writer);
     }
-    List<StructLootInfo> lootInfo = ((MsgEnergyLotteryResult) obj).LootInfo;
+    List<StructLootInfo> lootInfo = obj.LootInfo;
     // A null list and an empty list both write nothing. A reader then cannot tell the two apart.
     if (lootInfo != null)
     {
@@ -251,13 +251,13 @@ private static void Write(MsgEnergyLotteryResult obj, ProtoBuf.ProtoWriter write
             // StartSubItem and EndSubItem enclose the nested write so the length prefix can be
             // filled in once the entry's size is known. The two calls must stay paired around the
             // nested Write.
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object)structLootInfo, writer);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(structLootInfo, writer);
             GameProtocols.Write(structLootInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
         }
     }
     // Extension data always goes last, after all the known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -274,7 +274,7 @@ private static MsgEnergyLotteryResult Read(MsgEnergyLotteryResult obj, ProtoBuf.
                 if (obj == null)
                 {
                     MsgEnergyLotteryResult lotteryResult = new MsgEnergyLotteryResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryResult, reader);
                     obj = lotteryResult;
                 }
                 string str1 = reader.ReadString();
@@ -288,7 +288,7 @@ private static MsgEnergyLotteryResult Read(MsgEnergyLotteryResult obj, ProtoBuf.
                 if (obj == null)
                 {
                     MsgEnergyLotteryResult lotteryResult = new MsgEnergyLotteryResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryResult, reader);
                     obj = lotteryResult;
                 }
                 string str2 = reader.ReadString();
@@ -302,7 +302,7 @@ private static MsgEnergyLotteryResult Read(MsgEnergyLotteryResult obj, ProtoBuf.
                 if (obj == null)
                 {
                     MsgEnergyLotteryResult lotteryResult = new MsgEnergyLotteryResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryResult, reader);
                     obj = lotteryResult;
                 }
                 // If the message already holds entries, new ones are appended after them and do
@@ -331,17 +331,17 @@ private static MsgEnergyLotteryResult Read(MsgEnergyLotteryResult obj, ProtoBuf.
                 if (obj == null)
                 {
                     MsgEnergyLotteryResult lotteryResult = new MsgEnergyLotteryResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)lotteryResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(lotteryResult, reader);
                     obj = lotteryResult;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEnergyLotteryResult lotteryResult = new MsgEnergyLotteryResult();
-        ProtoBuf.ProtoReader.NoteObject((object)lotteryResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(lotteryResult, reader);
         obj = lotteryResult;
     }
     return obj;
@@ -355,13 +355,13 @@ private static void Write(MsgEnterInWordBossData obj, ProtoBuf.ProtoWriter write
 {
     if (obj.GetType() != typeof(MsgEnterInWordBossData))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEnterInWordBossData), obj.GetType());
-    int characterId = ((MsgEnterInWordBossData) obj).CharacterId;
+    int characterId = obj.CharacterId;
     if (characterId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -378,7 +378,7 @@ private static MsgEnterInWordBossData Read(MsgEnterInWordBossData obj, ProtoBuf.
                 if (obj == null)
                 {
                     MsgEnterInWordBossData wordBossData = new MsgEnterInWordBossData();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossData, reader);
                     obj = wordBossData;
                 }
                 int num = reader.ReadInt32();
@@ -388,10 +388,10 @@ private static MsgEnterInWordBossData Read(MsgEnterInWordBossData obj, ProtoBuf.
                 if (obj == null)
                 {
                     MsgEnterInWordBossData wordBossData = new MsgEnterInWordBossData();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossData, reader);
                     obj = wordBossData;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
@@ -399,7 +399,7 @@ private static MsgEnterInWordBossData Read(MsgEnterInWordBossData obj, ProtoBuf.
     if (obj == null)
     {
         MsgEnterInWordBossData wordBossData = new MsgEnterInWordBossData();
-        ProtoBuf.ProtoReader.NoteObject((object)wordBossData, reader);
+        ProtoBuf.ProtoReader.NoteObject(wordBossData, reader);
         obj = wordBossData;
     }
     return obj;
@@ -412,19 +412,19 @@ private static void Write(MsgEnterInWordBossResult obj, ProtoBuf.ProtoWriter wri
 {
     if (obj.GetType() != typeof(MsgEnterInWordBossResult))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEnterInWordBossResult), obj.GetType());
-    string result = ((MsgEnterInWordBossResult) obj).Result;
+    string result = obj.Result;
     if (result != null && result != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(result, writer);
     }
-    string resultMsg = ((MsgEnterInWordBossResult) obj).ResultMsg;
+    string resultMsg = obj.ResultMsg;
     if (resultMsg != null && resultMsg != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(resultMsg, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -441,7 +441,7 @@ private static MsgEnterInWordBossResult Read(MsgEnterInWordBossResult obj, Proto
                 if (obj == null)
                 {
                     MsgEnterInWordBossResult wordBossResult = new MsgEnterInWordBossResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
                     obj = wordBossResult;
                 }
                 string str1 = reader.ReadString();
@@ -455,7 +455,7 @@ private static MsgEnterInWordBossResult Read(MsgEnterInWordBossResult obj, Proto
                 if (obj == null)
                 {
                     MsgEnterInWordBossResult wordBossResult = new MsgEnterInWordBossResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
                     obj = wordBossResult;
                 }
                 string str2 = reader.ReadString();
@@ -469,10 +469,10 @@ private static MsgEnterInWordBossResult Read(MsgEnterInWordBossResult obj, Proto
                 if (obj == null)
                 {
                     MsgEnterInWordBossResult wordBossResult = new MsgEnterInWordBossResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
                     obj = wordBossResult;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
@@ -480,7 +480,7 @@ private static MsgEnterInWordBossResult Read(MsgEnterInWordBossResult obj, Proto
     if (obj == null)
     {
         MsgEnterInWordBossResult wordBossResult = new MsgEnterInWordBossResult();
-        ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
         obj = wordBossResult;
     }
     return obj;
@@ -493,13 +493,13 @@ private static void Write(MsgEnterOutWordBossData obj, ProtoBuf.ProtoWriter writ
 {
     if (obj.GetType() != typeof(MsgEnterOutWordBossData))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEnterOutWordBossData), obj.GetType());
-    int characterId = ((MsgEnterOutWordBossData) obj).CharacterId;
+    int characterId = obj.CharacterId;
     if (characterId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -516,7 +516,7 @@ private static MsgEnterOutWordBossData Read(MsgEnterOutWordBossData obj, ProtoBu
                 if (obj == null)
                 {
                     MsgEnterOutWordBossData wordBossData = new MsgEnterOutWordBossData();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossData, reader);
                     obj = wordBossData;
                 }
                 int num = reader.ReadInt32();
@@ -526,17 +526,17 @@ private static MsgEnterOutWordBossData Read(MsgEnterOutWordBossData obj, ProtoBu
                 if (obj == null)
                 {
                     MsgEnterOutWordBossData wordBossData = new MsgEnterOutWordBossData();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossData, reader);
                     obj = wordBossData;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEnterOutWordBossData wordBossData = new MsgEnterOutWordBossData();
-        ProtoBuf.ProtoReader.NoteObject((object)wordBossData, reader);
+        ProtoBuf.ProtoReader.NoteObject(wordBossData, reader);
         obj = wordBossData;
     }
     return obj;
@@ -549,19 +549,19 @@ private static void Write(MsgEnterOutWordBossResult obj, ProtoBuf.ProtoWriter wr
 {
     if (obj.GetType() != typeof(MsgEnterOutWordBossResult))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEnterOutWordBossResult), obj.GetType());
-    string result = ((MsgEnterOutWordBossResult) obj).Result;
+    string result = obj.Result;
     if (result != null && result != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(result, writer);
     }
-    string resultMsg = ((MsgEnterOutWordBossResult) obj).ResultMsg;
+    string resultMsg = obj.ResultMsg;
     if (resultMsg != null && resultMsg != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(resultMsg, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -578,7 +578,7 @@ private static MsgEnterOutWordBossResult Read(MsgEnterOutWordBossResult obj, Pro
                 if (obj == null)
                 {
                     MsgEnterOutWordBossResult wordBossResult = new MsgEnterOutWordBossResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
                     obj = wordBossResult;
                 }
                 string str1 = reader.ReadString();
@@ -592,7 +592,7 @@ private static MsgEnterOutWordBossResult Read(MsgEnterOutWordBossResult obj, Pro
                 if (obj == null)
                 {
                     MsgEnterOutWordBossResult wordBossResult = new MsgEnterOutWordBossResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
                     obj = wordBossResult;
                 }
                 string str2 = reader.ReadString();
@@ -606,17 +606,17 @@ private static MsgEnterOutWordBossResult Read(MsgEnterOutWordBossResult obj, Pro
                 if (obj == null)
                 {
                     MsgEnterOutWordBossResult wordBossResult = new MsgEnterOutWordBossResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
                     obj = wordBossResult;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEnterOutWordBossResult wordBossResult = new MsgEnterOutWordBossResult();
-        ProtoBuf.ProtoReader.NoteObject((object)wordBossResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(wordBossResult, reader);
         obj = wordBossResult;
     }
     return obj;
@@ -630,25 +630,25 @@ private static void Write(MsgEqiupWishData obj, ProtoBuf.ProtoWriter writer)
 {
     if (obj.GetType() != typeof(MsgEqiupWishData))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEqiupWishData), obj.GetType());
-    int characterId = ((MsgEqiupWishData) obj).CharacterId;
+    int characterId = obj.CharacterId;
     if (characterId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
     }
-    int itemId = ((MsgEqiupWishData) obj).ItemId;
+    int itemId = obj.ItemId;
     if (itemId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
     }
-    int wishPosition = ((MsgEqiupWishData) obj).WishPosition;
+    int wishPosition = obj.WishPosition;
     if (wishPosition != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(wishPosition, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -666,7 +666,7 @@ private static MsgEqiupWishData Read(MsgEqiupWishData obj, ProtoBuf.ProtoReader 
                 if (obj == null)
                 {
                     MsgEqiupWishData msgEqiupWishData = new MsgEqiupWishData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishData, reader);
                     obj = msgEqiupWishData;
                 }
                 int num1 = reader.ReadInt32();
@@ -676,7 +676,7 @@ private static MsgEqiupWishData Read(MsgEqiupWishData obj, ProtoBuf.ProtoReader 
                 if (obj == null)
                 {
                     MsgEqiupWishData msgEqiupWishData = new MsgEqiupWishData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishData, reader);
                     obj = msgEqiupWishData;
                 }
                 int num2 = reader.ReadInt32();
@@ -686,7 +686,7 @@ private static MsgEqiupWishData Read(MsgEqiupWishData obj, ProtoBuf.ProtoReader 
                 if (obj == null)
                 {
                     MsgEqiupWishData msgEqiupWishData = new MsgEqiupWishData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishData, reader);
                     obj = msgEqiupWishData;
                 }
                 int num3 = reader.ReadInt32();
@@ -696,17 +696,17 @@ private static MsgEqiupWishData Read(MsgEqiupWishData obj, ProtoBuf.ProtoReader 
                 if (obj == null)
                 {
                     MsgEqiupWishData msgEqiupWishData = new MsgEqiupWishData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishData, reader);
                     obj = msgEqiupWishData;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEqiupWishData msgEqiupWishData = new MsgEqiupWishData();
-        ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgEqiupWishData, reader);
         obj = msgEqiupWishData;
     }
     return obj;
@@ -719,19 +719,19 @@ private static void Write(MsgEqiupWishResetData obj, ProtoBuf.ProtoWriter writer
 {
     if (obj.GetType() != typeof(MsgEqiupWishResetData))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEqiupWishResetData), obj.GetType());
-    int characterId = ((MsgEqiupWishResetData) obj).CharacterId;
+    int characterId = obj.CharacterId;
     if (characterId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
     }
-    int itemId = ((MsgEqiupWishResetData) obj).ItemId;
+    int itemId = obj.ItemId;
     if (itemId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -748,7 +748,7 @@ private static MsgEqiupWishResetData Read(MsgEqiupWishResetData obj, ProtoBuf.Pr
                 if (obj == null)
                 {
                     MsgEqiupWishResetData msgEqiupWishResetData = new MsgEqiupWishResetData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishResetData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishResetData, reader);
                     obj = msgEqiupWishResetData;
                 }
                 int num1 = reader.ReadInt32();
@@ -758,7 +758,7 @@ private static MsgEqiupWishResetData Read(MsgEqiupWishResetData obj, ProtoBuf.Pr
                 if (obj == null)
                 {
                     MsgEqiupWishResetData msgEqiupWishResetData = new MsgEqiupWishResetData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishResetData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishResetData, reader);
                     obj = msgEqiupWishResetData;
                 }
                 int num2 = reader.ReadInt32();
@@ -768,17 +768,17 @@ private static MsgEqiupWishResetData Read(MsgEqiupWishResetData obj, ProtoBuf.Pr
                 if (obj == null)
                 {
                     MsgEqiupWishResetData msgEqiupWishResetData = new MsgEqiupWishResetData();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishResetData, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgEqiupWishResetData, reader);
                     obj = msgEqiupWishResetData;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEqiupWishResetData msgEqiupWishResetData = new MsgEqiupWishResetData();
-        ProtoBuf.ProtoReader.NoteObject((object)msgEqiupWishResetData, reader);
+        ProtoBuf.ProtoReader.NoteObject(msgEqiupWishResetData, reader);
         obj = msgEqiupWishResetData;
     }
     return obj;
@@ -791,19 +791,19 @@ private static void Write(MsgEqiupWishResetResult obj, ProtoBuf.ProtoWriter writ
 {
     if (obj.GetType() != typeof(MsgEqiupWishResetResult))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEqiupWishResetResult), obj.GetType());
-    string result = ((MsgEqiupWishResetResult) obj).Result;
+    string result = obj.Result;
     if (result != null && result != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(result, writer);
     }
-    string resultMsg = ((MsgEqiupWishResetResult) obj).ResultMsg;
+    string resultMsg = obj.ResultMsg;
     if (resultMsg != null && resultMsg != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(resultMsg, writer);
     }
-    SturctItemInfo equipmentInfo = ((MsgEqiupWishResetResult) obj).EquipmentInfo;
+    SturctItemInfo equipmentInfo = obj.EquipmentInfo;
     // A null EquipmentInfo writes no field 3. An empty but non-null one still writes a header with
     // a zero or small length.
     if (equipmentInfo != null)
@@ -811,11 +811,11 @@ private static void Write(MsgEqiupWishResetResult obj, ProtoBuf.ProtoWriter writ
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
         // The nested record is length-prefixed by the sub-item token. Start and End must stay
         // paired.
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) equipmentInfo, writer);
+        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(equipmentInfo, writer);
         GameProtocols.Write(equipmentInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -832,7 +832,7 @@ private static MsgEqiupWishResetResult Read(MsgEqiupWishResetResult obj, ProtoBu
                 if (obj == null)
                 {
                     MsgEqiupWishResetResult equiupWishResetResult = new MsgEqiupWishResetResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResetResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResetResult, reader);
                     obj = equiupWishResetResult;
                 }
                 string str1 = reader.ReadString();
@@ -846,7 +846,7 @@ private static MsgEqiupWishResetResult Read(MsgEqiupWishResetResult obj, ProtoBu
                 if (obj == null)
                 {
                     MsgEqiupWishResetResult equiupWishResetResult = new MsgEqiupWishResetResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResetResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResetResult, reader);
                     obj = equiupWishResetResult;
                 }
                 string str2 = reader.ReadString();
@@ -860,7 +860,7 @@ private static MsgEqiupWishResetResult Read(MsgEqiupWishResetResult obj, ProtoBu
                 if (obj == null)
                 {
                     MsgEqiupWishResetResult equiupWishResetResult = new MsgEqiupWishResetResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResetResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResetResult, reader);
                     obj = equiupWishResetResult;
                 }
                 // The existing nested object is passed in, so a second field 3 merges into it and
@@ -884,17 +884,17 @@ private static MsgEqiupWishResetResult Read(MsgEqiupWishResetResult obj, ProtoBu
                 if (obj == null)
                 {
                     MsgEqiupWishResetResult equiupWishResetResult = new MsgEqiupWishResetResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResetResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResetResult, reader);
                     obj = equiupWishResetResult;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEqiupWishResetResult equiupWishResetResult = new MsgEqiupWishResetResult();
-        ProtoBuf.ProtoReader.NoteObject((object)equiupWishResetResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(equiupWishResetResult, reader);
         obj = equiupWishResetResult;
     }
     return obj;
@@ -907,28 +907,28 @@ private static void Write(MsgEqiupWishResult obj, ProtoBuf.ProtoWriter writer)
 {
     if (obj.GetType() != typeof(MsgEqiupWishResult))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEqiupWishResult), obj.GetType());
-    string result = ((MsgEqiupWishResult) obj).Result;
+    string result = obj.Result;
     if (result != null && result != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(result, writer);
     }
-    string resultMsg = ((MsgEqiupWishResult) obj).ResultMsg;
+    string resultMsg = obj.ResultMsg;
     if (resultMsg != null && resultMsg != "")
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(resultMsg, writer);
     }
-    SturctItemInfo equipmentInfo = ((MsgEqiupWishResult) obj).EquipmentInfo;
+    SturctItemInfo equipmentInfo = obj.EquipmentInfo;
     // Null skips field 3, and a reader then keeps its existing EquipmentInfo.
     if (equipmentInfo != null)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) equipmentInfo, writer);
+        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(equipmentInfo, writer);
         GameProtocols.Write(equipmentInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 /// <summary>
@@ -945,7 +945,7 @@ private static MsgEqiupWishResult Read(MsgEqiupWishResult obj, ProtoBuf.ProtoRea
                 if (obj == null)
                 {
                     MsgEqiupWishResult equiupWishResult = new MsgEqiupWishResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResult, reader);
                     obj = equiupWishResult;
                 }
                 string str1 = reader.ReadString();
@@ -959,7 +959,7 @@ private static MsgEqiupWishResult Read(MsgEqiupWishResult obj, ProtoBuf.ProtoRea
                 if (obj == null)
                 {
                     MsgEqiupWishResult equiupWishResult = new MsgEqiupWishResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResult, reader);
                     obj = equiupWishResult;
                 }
                 string str2 = reader.ReadString();
@@ -973,7 +973,7 @@ private static MsgEqiupWishResult Read(MsgEqiupWishResult obj, ProtoBuf.ProtoRea
                 if (obj == null)
                 {
                     MsgEqiupWishResult equiupWishResult = new MsgEqiupWishResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResult, reader);
                     obj = equiupWishResult;
                 }
                 // Merging into the existing instance keeps fields that a later partial record does
@@ -993,17 +993,17 @@ private static MsgEqiupWishResult Read(MsgEqiupWishResult obj, ProtoBuf.ProtoRea
                 if (obj == null)
                 {
                     MsgEqiupWishResult equiupWishResult = new MsgEqiupWishResult();
-                    ProtoBuf.ProtoReader.NoteObject((object)equiupWishResult, reader);
+                    ProtoBuf.ProtoReader.NoteObject(equiupWishResult, reader);
                     obj = equiupWishResult;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
         }
     }
     if (obj == null)
     {
         MsgEqiupWishResult equiupWishResult = new MsgEqiupWishResult();
-        ProtoBuf.ProtoReader.NoteObject((object)equiupWishResult, reader);
+        ProtoBuf.ProtoReader.NoteObject(equiupWishResult, reader);
         obj = equiupWishResult;
     }
     return obj;
@@ -1016,13 +1016,13 @@ private static void Write(MsgEquipmentData obj, ProtoBuf.ProtoWriter writer)
 {
     if (obj.GetType() != typeof(MsgEquipmentData))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgEquipmentData), obj.GetType());
-    int characterId = ((MsgEquipmentData) obj).CharacterId;
+    int characterId = obj.CharacterId;
     if (characterId != 0)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(characterId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 
     }

@@ -19,31 +19,31 @@ namespace game.service.data
 						// The message is only created on the first field seen, and NoteObject
 						// registers it with the reader before any field is stored. Every case
 						// repeats this check because any field may come first.
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentData(), reader);}
 						int characterId = reader.ReadInt32();
 						message.CharacterId = characterId;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentData(), reader);}
 						// Field numbers this reader does not know are copied into the message's
 						// extension data instead of being dropped. The matching Write appends them
 						// back, so a round trip preserves fields added by a newer peer.
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
 			// An empty payload yields no headers and never enters the loop. This still returns a
 			// new default instance rather than null, so callers always get a message.
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentData()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentData(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgEquipmentResult message, ProtoBuf.ProtoWriter writer){
 			// Only this exact type is written. A derived instance throws, because its extra
 			// members have no field numbers in this layout and would otherwise be lost silently.
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgEquipmentResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEquipmentResult), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgEquipmentResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEquipmentResult), message.GetType());}
 			string result = message.Result;
 			// Null and "" both write nothing, since proto3-style defaults are omitted on the wire.
 			// A reader therefore gets null back where the sender had "", unless the message type
@@ -89,7 +89,7 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentResult(), reader);}
 						string result = reader.ReadString();
 						// ReadString does not return null for an empty string. The check only
 						// keeps an existing value from being cleared, so an empty string on the
@@ -100,13 +100,13 @@ namespace game.service.data
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentResult(), reader);}
 						int fightPower = reader.ReadInt32();
 						message.FightPower = fightPower;
 						break;
 					}
 					case 3 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentResult(), reader);}
 						System.Collections.Generic.List<game.service.data.SturctItemInfo> equipmentInfo = message.EquipmentInfo;
 						// When the message has no list yet, a local one is created and filled. The
 						// shown code never assigns it back to message.EquipmentInfo, so in that
@@ -134,18 +134,18 @@ namespace game.service.data
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentResult()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentResult(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEquipmentResult()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEquipmentResult(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgEventsBuffResult message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgEventsBuffResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsBuffResult), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgEventsBuffResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsBuffResult), message.GetType());}
 			string result = message.Result;
 			if(result != null){
 				if(result != ""){
@@ -175,7 +175,7 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsBuffResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsBuffResult(), reader);}
 						string result = reader.ReadString();
 						if((object)result != null) {
 							message.Result = result;
@@ -183,13 +183,13 @@ namespace game.service.data
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsBuffResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsBuffResult(), reader);}
 						int eventType = reader.ReadInt32();
 						message.EventType = eventType;
 						break;
 					}
 					case 3 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsBuffResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsBuffResult(), reader);}
 						// The existing nested value is passed into Read so that a repeated field 3
 						// merges into the same object, per protobuf merge rules, instead of
 						// replacing it.
@@ -206,20 +206,20 @@ namespace game.service.data
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsBuffResult()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsBuffResult(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsBuffResult()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsBuffResult(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgEventsData message, ProtoBuf.ProtoWriter writer){
 			// These request messages carry only CharacterId. A message with CharacterId 0 is
 			// written as an empty body, apart from any extension data.
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgEventsData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsData), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgEventsData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsData), message.GetType());}
 			int characterId = message.CharacterId;
 			if(characterId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -233,24 +233,24 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsData(), reader);}
 						int characterId = reader.ReadInt32();
 						message.CharacterId = characterId;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsData()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsData(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsData()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsData(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgEventsInfoResult message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgEventsInfoResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsInfoResult), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgEventsInfoResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsInfoResult), message.GetType());}
 			string result = message.Result;
 			if(result != null){
 				if(result != ""){
@@ -276,7 +276,7 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsInfoResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsInfoResult(), reader);}
 						string result = reader.ReadString();
 						if((object)result != null) {
 							message.Result = result;
@@ -284,30 +284,30 @@ namespace game.service.data
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsInfoResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsInfoResult(), reader);}
 						int eventValue = reader.ReadInt32();
 						message.EventValue = eventValue;
 						break;
 					}
 					case 3 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsInfoResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsInfoResult(), reader);}
 						int eventFull = reader.ReadInt32();
 						message.EventFull = eventFull;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsInfoResult()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsInfoResult(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsInfoResult()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsInfoResult(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgEventsResult message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgEventsResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsResult), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgEventsResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgEventsResult), message.GetType());}
 			string result = message.Result;
 			if(result != null){
 				if(result != ""){
@@ -351,7 +351,7 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
 						string result = reader.ReadString();
 						if((object)result != null) {
 							message.Result = result;
@@ -359,13 +359,13 @@ namespace game.service.data
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
 						int eventType = reader.ReadInt32();
 						message.EventType = eventType;
 						break;
 					}
 					case 3 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
 						game.service.data.structChests eventChests = message.EventChests;
 						ProtoBuf.SubItemToken chestsToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// This merges into the current EventChests when one is already set, the
@@ -378,7 +378,7 @@ namespace game.service.data
 						break;
 					}
 					case 4 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
 						game.service.data.structBuff eventBuff = message.EventBuff;
 						ProtoBuf.SubItemToken buffToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 						game.service.data.structBuff readBuff = Read(eventBuff, reader);
@@ -389,7 +389,7 @@ namespace game.service.data
 						break;
 					}
 					case 5 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
 						game.service.data.structFight eventFight = message.EventFight;
 						ProtoBuf.SubItemToken fightToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 						game.service.data.structFight readFight = Read(eventFight, reader);
@@ -400,18 +400,18 @@ namespace game.service.data
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgEventsResult()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgEventsResult(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgExitGuildData message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgExitGuildData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExitGuildData), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgExitGuildData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExitGuildData), message.GetType());}
 			int characterId = message.CharacterId;
 			if(characterId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -425,24 +425,24 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildData(), reader);}
 						int characterId = reader.ReadInt32();
 						message.CharacterId = characterId;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildData()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildData(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildData()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildData(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgExitGuildResult message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgExitGuildResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExitGuildResult), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgExitGuildResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExitGuildResult), message.GetType());}
 			string result = message.Result;
 			if(result != null){
 				if(result != ""){
@@ -467,7 +467,7 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildResult(), reader);}
 						string result = reader.ReadString();
 						if((object)result != null) {
 							message.Result = result;
@@ -475,7 +475,7 @@ namespace game.service.data
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildResult(), reader);}
 						string resultMsg = reader.ReadString();
 						if((object)resultMsg != null) {
 							message.ResultMsg = resultMsg;
@@ -483,18 +483,18 @@ namespace game.service.data
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildResult()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildResult(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExitGuildResult()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExitGuildResult(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgExtendPackageData message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgExtendPackageData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExtendPackageData), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgExtendPackageData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExtendPackageData), message.GetType());}
 			int characterId = message.CharacterId;
 			if(characterId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -508,24 +508,24 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageData(), reader);}
 						int characterId = reader.ReadInt32();
 						message.CharacterId = characterId;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageData()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageData(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageData()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageData(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgExtendPackageResult message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgExtendPackageResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExtendPackageResult), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgExtendPackageResult))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgExtendPackageResult), message.GetType());}
 			string result = message.Result;
 			if(result != null){
 				if(result != ""){
@@ -555,7 +555,7 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageResult(), reader);}
 						string result = reader.ReadString();
 						if((object)result != null) {
 							message.Result = result;
@@ -563,7 +563,7 @@ namespace game.service.data
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageResult(), reader);}
 						string resultMsg = reader.ReadString();
 						if((object)resultMsg != null) {
 							message.ResultMsg = resultMsg;
@@ -571,24 +571,24 @@ namespace game.service.data
 						break;
 					}
 					case 3 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageResult()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageResult(), reader);}
 						int packageCount = reader.ReadInt32();
 						message.PackageCount = packageCount;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageResult()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageResult(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgExtendPackageResult()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgExtendPackageResult(), reader);}
 			return message;
 		}
 
 		private static void Write(game.service.data.MsgFastFightData message, ProtoBuf.ProtoWriter writer){
-			if((object)((object)message).GetType() != (object)(typeof(game.service.data.MsgFastFightData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgFastFightData), ((object)message).GetType());}
+			if((object)message.GetType() != (object)(typeof(game.service.data.MsgFastFightData))){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.service.data.MsgFastFightData), message.GetType());}
 			int characterId = message.CharacterId;
 			if(characterId != 0){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -609,25 +609,25 @@ namespace game.service.data
 			while ((field = reader.ReadFieldHeader())> 0) {
 				switch(field){
 					case 1 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgFastFightData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgFastFightData(), reader);}
 						int characterId = reader.ReadInt32();
 						message.CharacterId = characterId;
 						break;
 					}
 					case 2 :{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgFastFightData()), reader);}
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgFastFightData(), reader);}
 						int fightType = reader.ReadInt32();
 						message.FightType = fightType;
 						break;
 					}
 					default:{
-						if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgFastFightData()), reader);}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+						if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgFastFightData(), reader);}
+						reader.AppendExtensionData(message);
 						break;
 					}
 				}
 			}
-			if((object)message == null){ProtoBuf.ProtoReader.NoteObject((object)(message = new game.service.data.MsgFastFightData()), reader);}
+			if((object)message == null){ProtoBuf.ProtoReader.NoteObject(message = new game.service.data.MsgFastFightData(), reader);}
 			return message;
 		}
 

@@ -287,7 +287,7 @@ namespace game.service.data
         /// </summary>
         private static void Write(global::game.service.data.MsgFinishRoleTaskData value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::game.service.data.MsgFinishRoleTaskData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgFinishRoleTaskData), ((object)value).GetType());
+            if (value.GetType() != typeof(global::game.service.data.MsgFinishRoleTaskData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgFinishRoleTaskData), value.GetType());
             int num = value.CharacterId;
             // Fields equal to their default are skipped to keep the payload small. The reader then
             // has to reproduce the same default, or the value changes in a round trip.
@@ -361,7 +361,7 @@ namespace game.service.data
         /// </summary>
         private static void Write(global::game.service.data.MsgFinishRoleTaskResult value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::game.service.data.MsgFinishRoleTaskResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgFinishRoleTaskResult), ((object)value).GetType());
+            if (value.GetType() != typeof(global::game.service.data.MsgFinishRoleTaskResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgFinishRoleTaskResult), value.GetType());
 
             string str = value.Result;
             // Both null and empty strings are omitted, so the reader sees each as a missing field
@@ -555,7 +555,7 @@ namespace game.service.data
         /// </summary>
         private static void Write(global::game.service.data.MsgGetActivityAwardData value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::game.service.data.MsgGetActivityAwardData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityAwardData), ((object)value).GetType());
+            if (value.GetType() != typeof(global::game.service.data.MsgGetActivityAwardData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityAwardData), value.GetType());
             int num = value.CharacterId;
             if (num != default(int))
             {
@@ -624,7 +624,7 @@ namespace game.service.data
         /// </summary>
         private static void Write(global::game.service.data.MsgGetActivityAwardResult value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::game.service.data.MsgGetActivityAwardResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityAwardResult), ((object)value).GetType());
+            if (value.GetType() != typeof(global::game.service.data.MsgGetActivityAwardResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityAwardResult), value.GetType());
 
             string str = value.Result;
             if (str != null)
@@ -787,7 +787,7 @@ namespace game.service.data
         /// </summary>
         private static void Write(global::game.service.data.MsgGetActivityInfoData value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::game.service.data.MsgGetActivityInfoData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityInfoData), ((object)value).GetType());
+            if (value.GetType() != typeof(global::game.service.data.MsgGetActivityInfoData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::game.service.data.MsgGetActivityInfoData), value.GetType());
             int num = value.CharacterId;
             if (num != default(int))
             {

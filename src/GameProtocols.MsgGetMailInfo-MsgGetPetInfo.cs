@@ -18,7 +18,7 @@ namespace game.service.data {
             }
             // Unknown fields kept from an earlier read are written back after the known ones, so a
             // round trip through an older schema keeps newer data.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Merges into obj when one is passed, or builds a new one. A message with no fields still
@@ -52,7 +52,7 @@ namespace game.service.data {
                         // Field numbers this schema doesn't know are stored as extension data
                         // instead of being dropped, so AppendExtensionData on write can emit them
                         // again.
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
@@ -98,7 +98,7 @@ namespace game.service.data {
                     ProtoWriter.EndSubItem(token_3, dest);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static MsgGetMailInfoResult Read(MsgGetMailInfoResult obj, ProtoReader source) {
             int num;
@@ -153,7 +153,7 @@ namespace game.service.data {
                             ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
@@ -199,7 +199,7 @@ namespace game.service.data {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field_IsRead_orig, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static MsgGetMailResult Read(MsgGetMailResult obj, ProtoReader source) {
             int num;
@@ -262,7 +262,7 @@ namespace game.service.data {
                         ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -282,7 +282,7 @@ namespace game.service.data {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field_CharacterId_orig, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static MsgGetMineInfoData Read(MsgGetMineInfoData obj, ProtoReader source) {
             int num;
@@ -304,7 +304,7 @@ namespace game.service.data {
                             ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
@@ -340,7 +340,7 @@ namespace game.service.data {
                 Write(field_MineInfo_orig, dest);
                 ProtoWriter.EndSubItem(token_3, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static MsgGetMineInfoResult Read(MsgGetMineInfoResult obj, ProtoReader source) {
             int num;
@@ -389,7 +389,7 @@ namespace game.service.data {
                             ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
@@ -411,7 +411,7 @@ namespace game.service.data {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field_CharacterId_orig, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static MsgGetPayRecorderData Read(MsgGetPayRecorderData obj, ProtoReader source) {
             int num;
@@ -433,7 +433,7 @@ namespace game.service.data {
                             ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
@@ -505,7 +505,7 @@ namespace game.service.data {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field_PayLifeCatdGetGold_orig, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// A scalar field repeated in the stream keeps its last value. List field 3 accumulates
@@ -625,7 +625,7 @@ namespace game.service.data {
                         ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -653,7 +653,7 @@ namespace game.service.data {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field_PetId_orig, dest);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static MsgGetPetInfoData Read(MsgGetPetInfoData obj, ProtoReader source) {
             int num;
@@ -684,7 +684,7 @@ namespace game.service.data {
                         ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
-                    source.AppendExtensionData((IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }

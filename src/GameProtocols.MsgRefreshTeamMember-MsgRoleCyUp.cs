@@ -54,7 +54,7 @@ namespace game.service.data {
       }
       // Unknown fields captured on read are written back here, so data from a newer schema passes
       // through unchanged.
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// The message is created lazily on the first field, or at the end if the stream holds no
@@ -113,7 +113,7 @@ namespace game.service.data {
               ProtoReader.NoteObject(message = new MsgRefreshTeamMemberResult(), reader);
             // Any field number not listed above is kept as extension data instead of causing an
             // error, so it is preserved for a later write.
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -139,7 +139,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     static MsgResetFightTowerData Read(MsgResetFightTowerData message, ProtoReader reader) {
       int field;
@@ -156,7 +156,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgResetFightTowerData(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -247,7 +247,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Fields may arrive in any order; each case assigns only its own property and leaves the
@@ -325,7 +325,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgResetFightTowerResult(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -347,7 +347,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     static MsgResetTeamFightData Read(MsgResetTeamFightData message, ProtoReader reader) {
       int field;
@@ -363,7 +363,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgResetTeamFightData(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -420,7 +420,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     static MsgResetTeamFightResult Read(MsgResetTeamFightResult message, ProtoReader reader) {
       int field;
@@ -466,7 +466,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgResetTeamFightResult(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -501,7 +501,7 @@ namespace game.service.data {
           }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     static MsgResolvePetData Read(MsgResolvePetData message, ProtoReader reader) {
       int field;
@@ -544,7 +544,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgResolvePetData(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -585,7 +585,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     static MsgResolvePetResult Read(MsgResolvePetResult message, ProtoReader reader) {
       int field;
@@ -616,7 +616,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgResolvePetResult(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -638,7 +638,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     static MsgRoleCyUpData Read(MsgRoleCyUpData message, ProtoReader reader) {
       int field;
@@ -654,7 +654,7 @@ namespace game.service.data {
           default:
             if ((object)message == null)
               ProtoReader.NoteObject(message = new MsgRoleCyUpData(), reader);
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
         }
       }
@@ -743,7 +743,7 @@ namespace game.service.data {
         } else {
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
   }
 }

@@ -10,8 +10,8 @@ namespace game.service.data
     {
       // Only the exact type is accepted; a subclass would carry members this writer does not know,
       // so it throws rather than sending a partial message.
-      if (((object)instance).GetType() != typeof(MsgTeaseWingResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgTeaseWingResult), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgTeaseWingResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgTeaseWingResult), instance.GetType());
       string tmp0 = default(string);
       
       tmp0 = instance.Result;
@@ -160,8 +160,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgUnLoadEquipData instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgUnLoadEquipData))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUnLoadEquipData), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgUnLoadEquipData))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUnLoadEquipData), instance.GetType());
       int tmp0 = default(int);
       
       tmp0 = instance.CharacterId;
@@ -303,8 +303,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgUnLoadEquipResult instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgUnLoadEquipResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUnLoadEquipResult), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgUnLoadEquipResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUnLoadEquipResult), instance.GetType());
       string tmp0 = default(string);
       
       tmp0 = instance.Result;
@@ -370,8 +370,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgUseItemData instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgUseItemData))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUseItemData), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgUseItemData))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUseItemData), instance.GetType());
       int tmp0 = default(int);
       
       tmp0 = instance.CharacterId;
@@ -557,8 +557,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgUseItemResult instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgUseItemResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUseItemResult), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgUseItemResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgUseItemResult), instance.GetType());
       string tmp0 = default(string);
       
       tmp0 = instance.Result;
@@ -726,8 +726,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgWorldBossCheerData instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgWorldBossCheerData))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossCheerData), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgWorldBossCheerData))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossCheerData), instance.GetType());
       int tmp0 = default(int);
       
       tmp0 = instance.CharacterId;
@@ -788,8 +788,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgWorldBossCheerResult instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgWorldBossCheerResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossCheerResult), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgWorldBossCheerResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossCheerResult), instance.GetType());
       string tmp0 = default(string);
       
       tmp0 = instance.Result;
@@ -907,8 +907,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgWorldBossReviveData instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgWorldBossReviveData))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossReviveData), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgWorldBossReviveData))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossReviveData), instance.GetType());
       int tmp0 = default(int);
       
       tmp0 = instance.CharacterId;
@@ -969,8 +969,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgWorldBossReviveResult instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgWorldBossReviveResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossReviveResult), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgWorldBossReviveResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldBossReviveResult), instance.GetType());
       string tmp0 = default(string);
       
       tmp0 = instance.Result;
@@ -1064,8 +1064,8 @@ namespace game.service.data
     /// </summary>
     private static void Write(MsgWorldTalkMsgResult instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(MsgWorldTalkMsgResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldTalkMsgResult), ((object)instance).GetType());
+      if (instance.GetType() != typeof(MsgWorldTalkMsgResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgWorldTalkMsgResult), instance.GetType());
       string tmp0 = default(string);
       
       tmp0 = instance.Result;

@@ -26,7 +26,7 @@ namespace game.service.data {
                 // body is written, so the two calls must always stay paired around the nested
                 // Write.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)structAthleticRoleInfo, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(structAthleticRoleInfo, writer);
                 Write(structAthleticRoleInfo, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -40,7 +40,7 @@ namespace game.service.data {
                     // three pets produce three separate field-3 records in list order, and the
                     // reader appends them back in that order.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
                 }
@@ -49,14 +49,14 @@ namespace game.service.data {
                 System.Collections.Generic.List<StructMatrix> list2 = value.MatrixInfo;
                 foreach (StructMatrix current2 in list2) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoWriter.StartSubItem((object)current2, writer);
+                    ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
                     Write(current2, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(subItemToken2, writer);
                 }
             }
             // Fields that were read but not understood and kept on the object are re-emitted here.
             // This lets a newer peer's data survive a read-modify-write through this model.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Deserializes into value, or into a new instance when value is null. The instance is only
@@ -74,7 +74,7 @@ namespace game.service.data {
                         // NoteObject must follow the creation before any nested read. That way a
                         // reference-tracked nested object that points back can resolve to this
                         // instance.
-                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticEnemy, reader);
+                        ProtoBuf.ProtoReader.NoteObject(structAthleticEnemy, reader);
                         value = structAthleticEnemy;
                     }
                     int athleticRanking = reader.ReadInt32();
@@ -86,7 +86,7 @@ namespace game.service.data {
                     if (num == 2) {
                         if (value == null) {
                             StructAthleticEnemy structAthleticEnemy = new StructAthleticEnemy();
-                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticEnemy, reader);
+                            ProtoBuf.ProtoReader.NoteObject(structAthleticEnemy, reader);
                             value = structAthleticEnemy;
                         }
                         // The existing role is passed in so that a field 2 arriving more than once
@@ -104,7 +104,7 @@ namespace game.service.data {
                         if (num == 3) {
                             if (value == null) {
                                 StructAthleticEnemy structAthleticEnemy = new StructAthleticEnemy();
-                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticEnemy, reader);
+                                ProtoBuf.ProtoReader.NoteObject(structAthleticEnemy, reader);
                                 value = structAthleticEnemy;
                             }
                             System.Collections.Generic.List<StructAthleticPetInfo> enemyPets = value.EnemyPets;
@@ -132,7 +132,7 @@ namespace game.service.data {
                             if (num == 4) {
                                 if (value == null) {
                                     StructAthleticEnemy structAthleticEnemy = new StructAthleticEnemy();
-                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticEnemy, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(structAthleticEnemy, reader);
                                     value = structAthleticEnemy;
                                 }
                                 System.Collections.Generic.List<StructMatrix> matrixInfo = value.MatrixInfo;
@@ -151,12 +151,12 @@ namespace game.service.data {
                             else {
                                 if (value == null) {
                                     StructAthleticEnemy structAthleticEnemy = new StructAthleticEnemy();
-                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticEnemy, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(structAthleticEnemy, reader);
                                     value = structAthleticEnemy;
                                 }
                                 // Any unrecognised field number is kept on the object rather than
                                 // dropped, so Write can emit it again later.
-                                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                                reader.AppendExtensionData(value);
                             }
                         }
                     }
@@ -166,7 +166,7 @@ namespace game.service.data {
             // null for a present sub-item.
             if (value == null) {
                 StructAthleticEnemy created = new StructAthleticEnemy();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 StructAthleticEnemy structAthleticEnemy2 = created;
                 value = structAthleticEnemy2;
                 return structAthleticEnemy2;
@@ -297,7 +297,7 @@ namespace game.service.data {
                     // Each equipment item is written as its own length-delimited field 22, in list
                     // order.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
                 }
@@ -319,7 +319,7 @@ namespace game.service.data {
             }
             // Unknown fields retained from an earlier read are appended last, after all known
             // fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads a pet field by field. Each branch first makes sure an instance exists and is noted
@@ -331,7 +331,7 @@ namespace game.service.data {
                 if (num == 1) {
                     if (value == null) {
                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                         value = structAthleticPetInfo;
                     }
                     int fightPower = reader.ReadInt32();
@@ -341,7 +341,7 @@ namespace game.service.data {
                     if (num == 2) {
                         if (value == null) {
                             StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                            ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                             value = structAthleticPetInfo;
                         }
                         int attackMin = reader.ReadInt32();
@@ -351,7 +351,7 @@ namespace game.service.data {
                         if (num == 3) {
                             if (value == null) {
                                 StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                 value = structAthleticPetInfo;
                             }
                             int attackMax = reader.ReadInt32();
@@ -361,7 +361,7 @@ namespace game.service.data {
                             if (num == 4) {
                                 if (value == null) {
                                     StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                     value = structAthleticPetInfo;
                                 }
                                 int attackDefMin = reader.ReadInt32();
@@ -371,7 +371,7 @@ namespace game.service.data {
                                 if (num == 5) {
                                     if (value == null) {
                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                         value = structAthleticPetInfo;
                                     }
                                     int attackDefMax = reader.ReadInt32();
@@ -381,7 +381,7 @@ namespace game.service.data {
                                     if (num == 6) {
                                         if (value == null) {
                                             StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                             value = structAthleticPetInfo;
                                         }
                                         int mcAttackMin = reader.ReadInt32();
@@ -391,7 +391,7 @@ namespace game.service.data {
                                         if (num == 7) {
                                             if (value == null) {
                                                 StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                 value = structAthleticPetInfo;
                                             }
                                             int mcAttackMax = reader.ReadInt32();
@@ -401,7 +401,7 @@ namespace game.service.data {
                                             if (num == 8) {
                                                 if (value == null) {
                                                     StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                     value = structAthleticPetInfo;
                                                 }
                                                 int mcAttackDefMin = reader.ReadInt32();
@@ -411,7 +411,7 @@ namespace game.service.data {
                                                 if (num == 9) {
                                                     if (value == null) {
                                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                         value = structAthleticPetInfo;
                                                     }
                                                     int mcAttackDefMax = reader.ReadInt32();
@@ -421,7 +421,7 @@ namespace game.service.data {
                                                     if (num == 10) {
                                                         if (value == null) {
                                                             StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                            ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                             value = structAthleticPetInfo;
                                                         }
                                                         int scAttackMin = reader.ReadInt32();
@@ -431,7 +431,7 @@ namespace game.service.data {
                                                         if (num == 11) {
                                                             if (value == null) {
                                                                 StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                 value = structAthleticPetInfo;
                                                             }
                                                             int scAttackMax = reader.ReadInt32();
@@ -441,7 +441,7 @@ namespace game.service.data {
                                                             if (num == 12) {
                                                                 if (value == null) {
                                                                     StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                    ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                     value = structAthleticPetInfo;
                                                                 }
                                                                 int hit = reader.ReadInt32();
@@ -451,7 +451,7 @@ namespace game.service.data {
                                                                 if (num == 13) {
                                                                     if (value == null) {
                                                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                         value = structAthleticPetInfo;
                                                                     }
                                                                     int dodge = reader.ReadInt32();
@@ -461,7 +461,7 @@ namespace game.service.data {
                                                                     if (num == 14) {
                                                                         if (value == null) {
                                                                             StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                            ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                             value = structAthleticPetInfo;
                                                                         }
                                                                         int cri = reader.ReadInt32();
@@ -471,7 +471,7 @@ namespace game.service.data {
                                                                         if (num == 15) {
                                                                             if (value == null) {
                                                                                 StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                 value = structAthleticPetInfo;
                                                                             }
                                                                             int toughness = reader.ReadInt32();
@@ -481,7 +481,7 @@ namespace game.service.data {
                                                                             if (num == 16) {
                                                                                 if (value == null) {
                                                                                     StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                    ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                     value = structAthleticPetInfo;
                                                                                 }
                                                                                 int hp = reader.ReadInt32();
@@ -491,7 +491,7 @@ namespace game.service.data {
                                                                                 if (num == 17) {
                                                                                     if (value == null) {
                                                                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                         value = structAthleticPetInfo;
                                                                                     }
                                                                                     int mp = reader.ReadInt32();
@@ -501,7 +501,7 @@ namespace game.service.data {
                                                                                     if (num == 18) {
                                                                                         if (value == null) {
                                                                                             StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                            ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                             value = structAthleticPetInfo;
                                                                                         }
                                                                                         string roleName = reader.ReadString();
@@ -514,7 +514,7 @@ namespace game.service.data {
                                                                                         if (num == 19) {
                                                                                             if (value == null) {
                                                                                                 StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                 value = structAthleticPetInfo;
                                                                                             }
                                                                                             int fightSpeed = reader.ReadInt32();
@@ -524,7 +524,7 @@ namespace game.service.data {
                                                                                             if (num == 20) {
                                                                                                 if (value == null) {
                                                                                                     StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                    ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                     value = structAthleticPetInfo;
                                                                                                 }
                                                                                                 int level = reader.ReadInt32();
@@ -534,7 +534,7 @@ namespace game.service.data {
                                                                                                 if (num == 21) {
                                                                                                     if (value == null) {
                                                                                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                         value = structAthleticPetInfo;
                                                                                                     }
                                                                                                     int petTemletId = reader.ReadInt32();
@@ -544,7 +544,7 @@ namespace game.service.data {
                                                                                                     if (num == 22) {
                                                                                                         if (value == null) {
                                                                                                             StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                            ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                            ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                             value = structAthleticPetInfo;
                                                                                                         }
                                                                                                         System.Collections.Generic.List<SturctItemInfo> equipmentInfo = value.EquipmentInfo;
@@ -569,7 +569,7 @@ namespace game.service.data {
                                                                                                         if (num == 23) {
                                                                                                             if (value == null) {
                                                                                                                 StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                                ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                                ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                                 value = structAthleticPetInfo;
                                                                                                             }
                                                                                                             int fightIndex = reader.ReadInt32();
@@ -579,7 +579,7 @@ namespace game.service.data {
                                                                                                             if (num == 24) {
                                                                                                                 if (value == null) {
                                                                                                                     StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                                    ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                                    ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                                     value = structAthleticPetInfo;
                                                                                                                 }
                                                                                                                 int roleID = reader.ReadInt32();
@@ -589,7 +589,7 @@ namespace game.service.data {
                                                                                                                 if (num == 25) {
                                                                                                                     if (value == null) {
                                                                                                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                                         value = structAthleticPetInfo;
                                                                                                                     }
                                                                                                                     int cyLevel = reader.ReadInt32();
@@ -598,12 +598,12 @@ namespace game.service.data {
                                                                                                                 else {
                                                                                                                     if (value == null) {
                                                                                                                         StructAthleticPetInfo structAthleticPetInfo = new StructAthleticPetInfo();
-                                                                                                                        ProtoBuf.ProtoReader.NoteObject((object)structAthleticPetInfo, reader);
+                                                                                                                        ProtoBuf.ProtoReader.NoteObject(structAthleticPetInfo, reader);
                                                                                                                         value = structAthleticPetInfo;
                                                                                                                     }
                                                                                                                     // Unrecognised fields, including any added after
                                                                                                                     // field 25, are kept for re-serialization.
-                                                                                                                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                                                                                                                    reader.AppendExtensionData(value);
                                                                                                                 }
                                                                                                             }
                                                                                                         }
@@ -634,7 +634,7 @@ namespace game.service.data {
             // never null.
             if (value == null) {
                 StructAthleticPetInfo created = new StructAthleticPetInfo();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 StructAthleticPetInfo structAthleticPetInfo2 = created;
                 value = structAthleticPetInfo2;
                 return structAthleticPetInfo2;
@@ -776,7 +776,7 @@ namespace game.service.data {
                 System.Collections.Generic.List<SturctItemInfo> list = value.EquipmentInfo;
                 foreach (SturctItemInfo current in list) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
                 }
@@ -791,7 +791,7 @@ namespace game.service.data {
             StructRoleGodBeast godBeast = value.GodBeast;
             if (godBeast != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoWriter.StartSubItem((object)godBeast, writer);
+                ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoWriter.StartSubItem(godBeast, writer);
                 Write(godBeast, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(subItemToken2, writer);
             }
@@ -806,7 +806,7 @@ namespace game.service.data {
                 ProtoBuf.ProtoWriter.WriteInt32(cyLevel, writer);
             }
             // Retained unknown fields go out after all known fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
 }

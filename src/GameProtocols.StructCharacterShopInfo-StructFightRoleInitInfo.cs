@@ -63,7 +63,7 @@ namespace game.service.data {
             }
             // Unknown fields captured by Read are written back last. Data from a newer peer
             // therefore survives a read-then-write round trip, though it follows the known fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// This merges into obj when one is passed in and creates a new instance otherwise. Only
@@ -158,7 +158,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             // An empty message still yields a fresh instance, never null. The caller can rely on a
             // non-null return.
@@ -198,7 +198,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static structChests Read(structChests obj, ProtoBuf.ProtoReader reader){
             int num;
@@ -259,7 +259,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             if((obj == null)){
                 structChests created = new structChests();
@@ -288,7 +288,7 @@ namespace game.service.data {
                 ProtoBuf.ProtoWriter.WriteInt32(itemQuality, writer);
             }
             else { }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Only fields 2 and 3 are recognised. Every other number, including 1, goes to extension
@@ -327,7 +327,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             if((obj == null)){
                 structCompoundItem created = new structCompoundItem();
@@ -375,7 +375,7 @@ namespace game.service.data {
                 Write(godProperty, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static StructEquipAttribute Read(StructEquipAttribute obj, ProtoBuf.ProtoReader reader){
             int num;
@@ -445,7 +445,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             if((obj == null)){
                 StructEquipAttribute created = new StructEquipAttribute();
@@ -478,7 +478,7 @@ namespace game.service.data {
                 Write(enemyPet, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static structFight Read(structFight obj, ProtoBuf.ProtoReader reader){
             int num;
@@ -527,7 +527,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             if((obj == null)){
                 structFight created = new structFight();
@@ -568,7 +568,7 @@ namespace game.service.data {
                 ProtoBuf.ProtoWriter.WriteInt32(sellCount, writer);
             }
             else { }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static StructFightGetEquipInfo Read(StructFightGetEquipInfo obj, ProtoBuf.ProtoReader reader){
             int num;
@@ -625,7 +625,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             if((obj == null)){
                 StructFightGetEquipInfo created = new StructFightGetEquipInfo();
@@ -663,7 +663,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static StructFightInfo Read(StructFightInfo obj, ProtoBuf.ProtoReader reader){
             int num;
@@ -715,7 +715,7 @@ namespace game.service.data {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(obj);
             }
             if((obj == null)){
                 StructFightInfo created = new StructFightInfo();
@@ -825,7 +825,7 @@ namespace game.service.data {
             else { }
             // Extension data goes last, after field 10, and keeps fields this version does not
             // model.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
   }
 }
