@@ -16,73 +16,73 @@ namespace game.service.data {
                 }
                 // Null and empty strings are both left out, so a reader cannot tell them apart: an
                 // absent field 1 leaves Result at whatever the object already holds.
-                string schemaA = obj.Result;
-                if ((schemaA == null)) {
+                string text = obj.Result;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaA = obj.ResultMsg;
-                if ((schemaA == null)) {
+                text = obj.ResultMsg;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
                 // A zero page index writes nothing, so zero and "not sent" look the same on the
                 // wire. A reader keeps its own default for GuildPageIndex in both cases.
-                int schemaB = obj.GuildPageIndex;
-                if ((schemaB != 0)) {
+                int value = obj.GuildPageIndex;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.GuildTotalPageIndex;
-                if ((schemaB != 0)) {
+                value = obj.GuildTotalPageIndex;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
                 // Each guild is written as its own length-prefixed field 5 entry, with no packed
                 // list header. Three guilds give three field 5 headers in order, and an empty or
                 // null list writes nothing at all.
-                System.Collections.Generic.List<global::game.service.data.StructGuildInfo> schemaC = obj.GuildInfo;
-                if ((schemaC == null)) {
+                System.Collections.Generic.List<global::game.service.data.StructGuildInfo> list = obj.GuildInfo;
+                if ((list == null)) {
                 }
                 else {
-                    System.Collections.Generic.List<global::game.service.data.StructGuildInfo>.Enumerator en = schemaC.GetEnumerator();
+                    System.Collections.Generic.List<global::game.service.data.StructGuildInfo>.Enumerator en = list.GetEnumerator();
                     while (en.MoveNext()) {
-                        global::game.service.data.StructGuildInfo schemaD = en.Current;
+                        global::game.service.data.StructGuildInfo item = en.Current;
                         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                         // StartSubItem reserves the length prefix and EndSubItem fills it in, so
                         // the two calls must stay paired around the nested Write, or the lengths
                         // of the later fields go wrong.
-                        SubItemToken schemaE = ProtoWriter.StartSubItem(schemaD, writer);
-                        Write(schemaD, writer);
-                        ProtoWriter.EndSubItem(schemaE, writer);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoWriter.EndSubItem(token, writer);
                     }
                 }
                 // A null GuildRequest is left out. A present one is written as a single nested
                 // message under field 6, even if all of its own fields are defaults.
-                global::game.service.data.StructCharacterGuildRequest schemaF = obj.GuildRequest;
-                if ((schemaF == null)) {
+                global::game.service.data.StructCharacterGuildRequest guildRequest = obj.GuildRequest;
+                if ((guildRequest == null)) {
                 }
                 else {
                     ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                    SubItemToken schemaG = ProtoWriter.StartSubItem(schemaF, writer);
-                    Write(schemaF, writer);
-                    ProtoWriter.EndSubItem(schemaG, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(guildRequest, writer);
+                    Write(guildRequest, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
                 // Fields read earlier under numbers this model does not know are written back
                 // last, so a message passing through keeps data added by newer peers.
@@ -94,109 +94,109 @@ namespace game.service.data {
             /// keeps its last value.
             /// </summary>
             private static MsgGetGuildInfoListResult Read(MsgGetGuildInfoListResult obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             // The object is created only once a field is actually seen, and is
                             // registered with NoteObject so the reader can track it as the object
                             // under construction.
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaB = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaC = reader.ReadString();
+                            string text = reader.ReadString();
                             // ReadString is checked for null so that a missing value never
                             // overwrites an existing one. An empty string on the wire is still
                             // assigned.
-                            if ((schemaC != null)) {
-                                obj.Result = schemaC;
+                            if ((text != null)) {
+                                obj.Result = text;
                             }
                             continue;
                         }
                         case 2:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaD = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaE = reader.ReadString();
-                            if ((schemaE != null)) {
-                                obj.ResultMsg = schemaE;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.ResultMsg = text;
                             }
                             continue;
                         }
                         case 3:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaF = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaF, reader);
-                                obj = schemaF;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaG = reader.ReadInt32();
-                            obj.GuildPageIndex = schemaG;
+                            int value = reader.ReadInt32();
+                            obj.GuildPageIndex = value;
                             continue;
                         }
                         case 4:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaH = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaH, reader);
-                                obj = schemaH;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaI = reader.ReadInt32();
-                            obj.GuildTotalPageIndex = schemaI;
+                            int value = reader.ReadInt32();
+                            obj.GuildTotalPageIndex = value;
                             continue;
                         }
                         case 5:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaJ = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaJ, reader);
-                                obj = schemaJ;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            System.Collections.Generic.List<global::game.service.data.StructGuildInfo> schemaK = obj.GuildInfo;
-                            if ((schemaK == null)) {
-                                schemaK = new System.Collections.Generic.List<global::game.service.data.StructGuildInfo>();
+                            System.Collections.Generic.List<global::game.service.data.StructGuildInfo> list = obj.GuildInfo;
+                            if ((list == null)) {
+                                list = new System.Collections.Generic.List<global::game.service.data.StructGuildInfo>();
                             }
                             // Field 5 entries sent back to back are read in one run:
                             // TryReadFieldHeader consumes the next header only if it has the same
                             // number, and otherwise leaves it for the outer loop.
-                            int schemaL = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do {
                                 // Each element starts from null, so the nested Read builds a fresh
                                 // StructGuildInfo rather than merging into an earlier entry.
-                                global::game.service.data.StructGuildInfo schemaM = null;
-                                SubItemToken schemaN = ProtoReader.StartSubItem(reader);
-                                global::game.service.data.StructGuildInfo schemaO = Read(schemaM, reader);
-                                ProtoReader.EndSubItem(schemaN, reader);
-                                schemaK.Add(schemaO);
+                                global::game.service.data.StructGuildInfo existing = null;
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                global::game.service.data.StructGuildInfo item = Read(existing, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                list.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(schemaL));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                         case 6:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaP = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaP, reader);
-                                obj = schemaP;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             // Unlike list elements, an existing GuildRequest is passed in, so a
                             // second field 6 in the stream merges into the same object instead of
                             // replacing it.
-                            global::game.service.data.StructCharacterGuildRequest schemaQ = obj.GuildRequest;
-                            SubItemToken schemaR = ProtoReader.StartSubItem(reader);
-                            global::game.service.data.StructCharacterGuildRequest schemaS = Read(schemaQ, reader);
-                            ProtoReader.EndSubItem(schemaR, reader);
-                            global::game.service.data.StructCharacterGuildRequest schemaT = schemaS;
+                            global::game.service.data.StructCharacterGuildRequest existing = obj.GuildRequest;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            global::game.service.data.StructCharacterGuildRequest result = Read(existing, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            global::game.service.data.StructCharacterGuildRequest merged = result;
                             // Assigned only when the nested read produced an object, so an
                             // existing value is never cleared here.
-                            if ((schemaT != null)) {
-                                obj.GuildRequest = schemaT;
+                            if ((merged != null)) {
+                                obj.GuildRequest = merged;
                             }
                             continue;
                         }
@@ -205,9 +205,9 @@ namespace game.service.data {
                             // Unknown field numbers are not dropped: their raw bytes are kept on
                             // the object and written out again by AppendExtensionData.
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoListResult schemaU = new MsgGetGuildInfoListResult();
-                                ProtoReader.NoteObject(schemaU, reader);
-                                obj = schemaU;
+                                global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -217,9 +217,9 @@ namespace game.service.data {
                 // An empty payload still yields a new object with all defaults, so callers never
                 // receive null.
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetGuildInfoListResult schemaV = new MsgGetGuildInfoListResult();
-                    ProtoReader.NoteObject(schemaV, reader);
-                    obj = schemaV;
+                    global::game.service.data.MsgGetGuildInfoListResult created = new MsgGetGuildInfoListResult();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
@@ -234,144 +234,144 @@ namespace game.service.data {
                 // Strings and integers share one local each, so the order of the fields is the
                 // only thing tying each value to its field number. Keep the header number in step
                 // when moving a block.
-                string schemaA = obj.Result;
-                if ((schemaA == null)) {
+                string text = obj.Result;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaA = obj.ResultMsg;
-                if ((schemaA == null)) {
+                text = obj.ResultMsg;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                int schemaB = obj.GuildId;
-                if ((schemaB != 0)) {
+                int value = obj.GuildId;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaA = obj.GuildName;
-                if ((schemaA == null)) {
+                text = obj.GuildName;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaA = obj.GuildNotice;
-                if ((schemaA == null)) {
+                text = obj.GuildNotice;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaA = obj.GuildIntro;
-                if ((schemaA == null)) {
+                text = obj.GuildIntro;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaB = obj.GuildLevel;
-                if ((schemaB != 0)) {
+                value = obj.GuildLevel;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.GuildFightPower;
-                if ((schemaB != 0)) {
+                value = obj.GuildFightPower;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.GuildExp;
-                if ((schemaB != 0)) {
+                value = obj.GuildExp;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.GuildExpMax;
-                if ((schemaB != 0)) {
+                value = obj.GuildExpMax;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.MemberCounts;
-                if ((schemaB != 0)) {
+                value = obj.MemberCounts;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.MemberCountsMax;
-                if ((schemaB != 0)) {
+                value = obj.MemberCountsMax;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.MemberJob;
-                if ((schemaB != 0)) {
+                value = obj.MemberJob;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.GuildContribute;
-                if ((schemaB != 0)) {
+                value = obj.GuildContribute;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.SubMasterNum;
-                if ((schemaB != 0)) {
+                value = obj.SubMasterNum;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaB = obj.SubMasterNumMax;
-                if ((schemaB != 0)) {
+                value = obj.SubMasterNumMax;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
                 // The flag is an int on the wire. Any non-zero value, including a negative one, is
                 // written as a varint, and negatives take the full ten bytes.
-                schemaB = obj.GuildSignInFlg;
-                if ((schemaB != 0)) {
+                value = obj.GuildSignInFlg;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaB, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
@@ -384,214 +384,214 @@ namespace game.service.data {
             /// that went out as zero simply leaves the property unchanged.
             /// </summary>
             private static MsgGetGuildInfoResult Read(MsgGetGuildInfoResult obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaB = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaC = reader.ReadString();
-                            if ((schemaC != null)) {
-                                obj.Result = schemaC;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.Result = text;
                             }
                             continue;
                         }
                         case 2:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaD = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaE = reader.ReadString();
-                            if ((schemaE != null)) {
-                                obj.ResultMsg = schemaE;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.ResultMsg = text;
                             }
                             continue;
                         }
                         case 3:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaF = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaF, reader);
-                                obj = schemaF;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             // A zero read from the wire is still assigned, though Write never
                             // sends one. Only another writer could produce it.
-                            int schemaG = reader.ReadInt32();
-                            obj.GuildId = schemaG;
+                            int value = reader.ReadInt32();
+                            obj.GuildId = value;
                             continue;
                         }
                         case 4:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaH = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaH, reader);
-                                obj = schemaH;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaI = reader.ReadString();
-                            if ((schemaI != null)) {
-                                obj.GuildName = schemaI;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.GuildName = text;
                             }
                             continue;
                         }
                         case 5:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaJ = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaJ, reader);
-                                obj = schemaJ;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaK = reader.ReadString();
-                            if ((schemaK != null)) {
-                                obj.GuildNotice = schemaK;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.GuildNotice = text;
                             }
                             continue;
                         }
                         case 6:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaL = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaL, reader);
-                                obj = schemaL;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaM = reader.ReadString();
-                            if ((schemaM != null)) {
-                                obj.GuildIntro = schemaM;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.GuildIntro = text;
                             }
                             continue;
                         }
                         case 7:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaN = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaN, reader);
-                                obj = schemaN;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaO = reader.ReadInt32();
-                            obj.GuildLevel = schemaO;
+                            int value = reader.ReadInt32();
+                            obj.GuildLevel = value;
                             continue;
                         }
                         case 8:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaP = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaP, reader);
-                                obj = schemaP;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaQ = reader.ReadInt32();
-                            obj.GuildFightPower = schemaQ;
+                            int value = reader.ReadInt32();
+                            obj.GuildFightPower = value;
                             continue;
                         }
                         case 9:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaR = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaR, reader);
-                                obj = schemaR;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaS = reader.ReadInt32();
-                            obj.GuildExp = schemaS;
+                            int value = reader.ReadInt32();
+                            obj.GuildExp = value;
                             continue;
                         }
                         case 10:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaT = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaT, reader);
-                                obj = schemaT;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaU = reader.ReadInt32();
-                            obj.GuildExpMax = schemaU;
+                            int value = reader.ReadInt32();
+                            obj.GuildExpMax = value;
                             continue;
                         }
                         case 11:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaV = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaV, reader);
-                                obj = schemaV;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaW = reader.ReadInt32();
-                            obj.MemberCounts = schemaW;
+                            int value = reader.ReadInt32();
+                            obj.MemberCounts = value;
                             continue;
                         }
                         case 12:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaX = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaX, reader);
-                                obj = schemaX;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaY = reader.ReadInt32();
-                            obj.MemberCountsMax = schemaY;
+                            int value = reader.ReadInt32();
+                            obj.MemberCountsMax = value;
                             continue;
                         }
                         case 13:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaZ = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaZ, reader);
-                                obj = schemaZ;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaAA = reader.ReadInt32();
-                            obj.MemberJob = schemaAA;
+                            int value = reader.ReadInt32();
+                            obj.MemberJob = value;
                             continue;
                         }
                         case 14:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaAB = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaAB, reader);
-                                obj = schemaAB;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaAC = reader.ReadInt32();
-                            obj.GuildContribute = schemaAC;
+                            int value = reader.ReadInt32();
+                            obj.GuildContribute = value;
                             continue;
                         }
                         case 15:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaAD = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaAD, reader);
-                                obj = schemaAD;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaAE = reader.ReadInt32();
-                            obj.SubMasterNum = schemaAE;
+                            int value = reader.ReadInt32();
+                            obj.SubMasterNum = value;
                             continue;
                         }
                         case 16:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaAF = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaAF, reader);
-                                obj = schemaAF;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaAG = reader.ReadInt32();
-                            obj.SubMasterNumMax = schemaAG;
+                            int value = reader.ReadInt32();
+                            obj.SubMasterNumMax = value;
                             continue;
                         }
                         case 17:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaAH = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaAH, reader);
-                                obj = schemaAH;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaAI = reader.ReadInt32();
-                            obj.GuildSignInFlg = schemaAI;
+                            int value = reader.ReadInt32();
+                            obj.GuildSignInFlg = value;
                             continue;
                         }
                         default:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildInfoResult schemaAJ = new MsgGetGuildInfoResult();
-                                ProtoReader.NoteObject(schemaAJ, reader);
-                                obj = schemaAJ;
+                                global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -599,9 +599,9 @@ namespace game.service.data {
                     }
                 }
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetGuildInfoResult schemaAK = new MsgGetGuildInfoResult();
-                    ProtoReader.NoteObject(schemaAK, reader);
-                    obj = schemaAK;
+                    global::game.service.data.MsgGetGuildInfoResult created = new MsgGetGuildInfoResult();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
@@ -613,10 +613,10 @@ namespace game.service.data {
                 if (((object)(obj.GetType()) != typeof(MsgGetGuildMemberData))) {
                     TypeModel.ThrowUnexpectedSubtype(typeof(MsgGetGuildMemberData), obj.GetType());
                 }
-                int schemaA = obj.CharacterId;
-                if ((schemaA != 0)) {
+                int value = obj.CharacterId;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaA, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
@@ -626,26 +626,26 @@ namespace game.service.data {
             /// Reads the member request. An empty body still returns a new object, never null.
             /// </summary>
             private static MsgGetGuildMemberData Read(MsgGetGuildMemberData obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildMemberData schemaB = new MsgGetGuildMemberData();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetGuildMemberData created = new MsgGetGuildMemberData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaC = reader.ReadInt32();
-                            obj.CharacterId = schemaC;
+                            int value = reader.ReadInt32();
+                            obj.CharacterId = value;
                             continue;
                         }
                         default:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildMemberData schemaD = new MsgGetGuildMemberData();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetGuildMemberData created = new MsgGetGuildMemberData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -653,9 +653,9 @@ namespace game.service.data {
                     }
                 }
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetGuildMemberData schemaE = new MsgGetGuildMemberData();
-                    ProtoReader.NoteObject(schemaE, reader);
-                    obj = schemaE;
+                    global::game.service.data.MsgGetGuildMemberData created = new MsgGetGuildMemberData();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
@@ -667,107 +667,107 @@ namespace game.service.data {
                 if (((object)(obj.GetType()) != typeof(MsgGetGuildMemberResult))) {
                     TypeModel.ThrowUnexpectedSubtype(typeof(MsgGetGuildMemberResult), obj.GetType());
                 }
-                string schemaA = obj.Result;
-                if ((schemaA == null)) {
+                string text = obj.Result;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaA = obj.ResultMsg;
-                if ((schemaA == null)) {
+                text = obj.ResultMsg;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo> schemaB = obj.Member;
-                if ((schemaB == null)) {
+                System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo> list = obj.Member;
+                if ((list == null)) {
                 }
                 else {
-                    System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo>.Enumerator en = schemaB.GetEnumerator();
+                    System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo>.Enumerator en = list.GetEnumerator();
                     while (en.MoveNext()) {
-                        global::game.service.data.StructGuildMemberInfo schemaC = en.Current;
+                        global::game.service.data.StructGuildMemberInfo item = en.Current;
                         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                         // The member's own fields are written inside the length-prefixed block
                         // that StartSubItem opens and EndSubItem closes.
-                        SubItemToken schemaD = ProtoWriter.StartSubItem(schemaC, writer);
-                        Write(schemaC, writer);
-                        ProtoWriter.EndSubItem(schemaD, writer);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoWriter.EndSubItem(token, writer);
                     }
                 }
                 ProtoWriter.AppendExtensionData(obj, writer);
             }
             private static MsgGetGuildMemberResult Read(MsgGetGuildMemberResult obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildMemberResult schemaB = new MsgGetGuildMemberResult();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetGuildMemberResult created = new MsgGetGuildMemberResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaC = reader.ReadString();
-                            if ((schemaC != null)) {
-                                obj.Result = schemaC;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.Result = text;
                             }
                             continue;
                         }
                         case 2:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildMemberResult schemaD = new MsgGetGuildMemberResult();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetGuildMemberResult created = new MsgGetGuildMemberResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaE = reader.ReadString();
-                            if ((schemaE != null)) {
-                                obj.ResultMsg = schemaE;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.ResultMsg = text;
                             }
                             continue;
                         }
                         case 3:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildMemberResult schemaF = new MsgGetGuildMemberResult();
-                                ProtoReader.NoteObject(schemaF, reader);
-                                obj = schemaF;
+                                global::game.service.data.MsgGetGuildMemberResult created = new MsgGetGuildMemberResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo> schemaG = obj.Member;
-                            if ((schemaG == null)) {
-                                schemaG = new System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo>();
+                            System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo> list = obj.Member;
+                            if ((list == null)) {
+                                list = new System.Collections.Generic.List<global::game.service.data.StructGuildMemberInfo>();
                             }
                             // Reads consecutive field 3 entries in one pass. Entries split by
                             // other fields are picked up again on a later pass of the outer loop.
-                            int schemaH = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do {
                                 // Each member is read into a new object, never merged into an
                                 // earlier one.
-                                global::game.service.data.StructGuildMemberInfo schemaI = null;
-                                SubItemToken schemaJ = ProtoReader.StartSubItem(reader);
-                                global::game.service.data.StructGuildMemberInfo schemaK = Read(schemaI, reader);
-                                ProtoReader.EndSubItem(schemaJ, reader);
-                                schemaG.Add(schemaK);
+                                global::game.service.data.StructGuildMemberInfo existing = null;
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                global::game.service.data.StructGuildMemberInfo item = Read(existing, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                list.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(schemaH));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                         default:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildMemberResult schemaL = new MsgGetGuildMemberResult();
-                                ProtoReader.NoteObject(schemaL, reader);
-                                obj = schemaL;
+                                global::game.service.data.MsgGetGuildMemberResult created = new MsgGetGuildMemberResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -775,9 +775,9 @@ namespace game.service.data {
                     }
                 }
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetGuildMemberResult schemaM = new MsgGetGuildMemberResult();
-                    ProtoReader.NoteObject(schemaM, reader);
-                    obj = schemaM;
+                    global::game.service.data.MsgGetGuildMemberResult created = new MsgGetGuildMemberResult();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
@@ -789,36 +789,36 @@ namespace game.service.data {
                 if (((object)(obj.GetType()) != typeof(MsgGetGuildRankingData))) {
                     TypeModel.ThrowUnexpectedSubtype(typeof(MsgGetGuildRankingData), obj.GetType());
                 }
-                int schemaA = obj.CharacterId;
-                if ((schemaA != 0)) {
+                int value = obj.CharacterId;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaA, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
                 ProtoWriter.AppendExtensionData(obj, writer);
             }
             private static MsgGetGuildRankingData Read(MsgGetGuildRankingData obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildRankingData schemaB = new MsgGetGuildRankingData();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetGuildRankingData created = new MsgGetGuildRankingData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaC = reader.ReadInt32();
-                            obj.CharacterId = schemaC;
+                            int value = reader.ReadInt32();
+                            obj.CharacterId = value;
                             continue;
                         }
                         default:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildRankingData schemaD = new MsgGetGuildRankingData();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetGuildRankingData created = new MsgGetGuildRankingData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -826,9 +826,9 @@ namespace game.service.data {
                     }
                 }
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetGuildRankingData schemaE = new MsgGetGuildRankingData();
-                    ProtoReader.NoteObject(schemaE, reader);
-                    obj = schemaE;
+                    global::game.service.data.MsgGetGuildRankingData created = new MsgGetGuildRankingData();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
@@ -840,103 +840,103 @@ namespace game.service.data {
                 if (((object)(obj.GetType()) != typeof(MsgGetGuildRankingResult))) {
                     TypeModel.ThrowUnexpectedSubtype(typeof(MsgGetGuildRankingResult), obj.GetType());
                 }
-                string schemaA = obj.Result;
-                if ((schemaA == null)) {
+                string text = obj.Result;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                schemaA = obj.ResultMsg;
-                if ((schemaA == null)) {
+                text = obj.ResultMsg;
+                if ((text == null)) {
                 }
                 else {
-                    if ((schemaA != "")) {
+                    if ((text != "")) {
                         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                        ProtoWriter.WriteString(schemaA, writer);
+                        ProtoWriter.WriteString(text, writer);
                     }
                     else {
                     }
                 }
-                System.Collections.Generic.List<global::game.service.data.StructGuildInfo> schemaB = obj.GuildInfo;
-                if ((schemaB == null)) {
+                System.Collections.Generic.List<global::game.service.data.StructGuildInfo> list = obj.GuildInfo;
+                if ((list == null)) {
                 }
                 else {
-                    System.Collections.Generic.List<global::game.service.data.StructGuildInfo>.Enumerator en = schemaB.GetEnumerator();
+                    System.Collections.Generic.List<global::game.service.data.StructGuildInfo>.Enumerator en = list.GetEnumerator();
                     while (en.MoveNext()) {
-                        global::game.service.data.StructGuildInfo schemaC = en.Current;
+                        global::game.service.data.StructGuildInfo item = en.Current;
                         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                        SubItemToken schemaD = ProtoWriter.StartSubItem(schemaC, writer);
-                        Write(schemaC, writer);
-                        ProtoWriter.EndSubItem(schemaD, writer);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                        Write(item, writer);
+                        ProtoWriter.EndSubItem(token, writer);
                     }
                 }
                 ProtoWriter.AppendExtensionData(obj, writer);
             }
             private static MsgGetGuildRankingResult Read(MsgGetGuildRankingResult obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildRankingResult schemaB = new MsgGetGuildRankingResult();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetGuildRankingResult created = new MsgGetGuildRankingResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaC = reader.ReadString();
-                            if ((schemaC != null)) {
-                                obj.Result = schemaC;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.Result = text;
                             }
                             continue;
                         }
                         case 2:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildRankingResult schemaD = new MsgGetGuildRankingResult();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetGuildRankingResult created = new MsgGetGuildRankingResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            string schemaE = reader.ReadString();
-                            if ((schemaE != null)) {
-                                obj.ResultMsg = schemaE;
+                            string text = reader.ReadString();
+                            if ((text != null)) {
+                                obj.ResultMsg = text;
                             }
                             continue;
                         }
                         case 3:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildRankingResult schemaF = new MsgGetGuildRankingResult();
-                                ProtoReader.NoteObject(schemaF, reader);
-                                obj = schemaF;
+                                global::game.service.data.MsgGetGuildRankingResult created = new MsgGetGuildRankingResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            System.Collections.Generic.List<global::game.service.data.StructGuildInfo> schemaG = obj.GuildInfo;
-                            if ((schemaG == null)) {
-                                schemaG = new System.Collections.Generic.List<global::game.service.data.StructGuildInfo>();
+                            System.Collections.Generic.List<global::game.service.data.StructGuildInfo> list = obj.GuildInfo;
+                            if ((list == null)) {
+                                list = new System.Collections.Generic.List<global::game.service.data.StructGuildInfo>();
                             }
                             // Field 3 entries are read as one run until a header with a different
                             // number appears.
-                            int schemaH = reader.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do {
-                                global::game.service.data.StructGuildInfo schemaI = null;
-                                SubItemToken schemaJ = ProtoReader.StartSubItem(reader);
-                                global::game.service.data.StructGuildInfo schemaK = Read(schemaI, reader);
-                                ProtoReader.EndSubItem(schemaJ, reader);
-                                schemaG.Add(schemaK);
+                                global::game.service.data.StructGuildInfo existing = null;
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                global::game.service.data.StructGuildInfo item = Read(existing, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                list.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(schemaH));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                         default:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetGuildRankingResult schemaL = new MsgGetGuildRankingResult();
-                                ProtoReader.NoteObject(schemaL, reader);
-                                obj = schemaL;
+                                global::game.service.data.MsgGetGuildRankingResult created = new MsgGetGuildRankingResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -944,9 +944,9 @@ namespace game.service.data {
                     }
                 }
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetGuildRankingResult schemaM = new MsgGetGuildRankingResult();
-                    ProtoReader.NoteObject(schemaM, reader);
-                    obj = schemaM;
+                    global::game.service.data.MsgGetGuildRankingResult created = new MsgGetGuildRankingResult();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
@@ -958,17 +958,17 @@ namespace game.service.data {
                 if (((object)(obj.GetType()) != typeof(MsgGetMailData))) {
                     TypeModel.ThrowUnexpectedSubtype(typeof(MsgGetMailData), obj.GetType());
                 }
-                int schemaA = obj.CharacterId;
-                if ((schemaA != 0)) {
+                int value = obj.CharacterId;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaA, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
-                schemaA = obj.MailId;
-                if ((schemaA != 0)) {
+                value = obj.MailId;
+                if ((value != 0)) {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(schemaA, writer);
+                    ProtoWriter.WriteInt32(value, writer);
                 }
                 else {
                 }
@@ -979,37 +979,37 @@ namespace game.service.data {
             /// their defaults.
             /// </summary>
             private static MsgGetMailData Read(MsgGetMailData obj, ProtoReader reader) {
-                int schemaA;
-                while (((schemaA = reader.ReadFieldHeader()) > 0)) {
-                    switch (schemaA) {
+                int field;
+                while (((field = reader.ReadFieldHeader()) > 0)) {
+                    switch (field) {
                         case 1:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetMailData schemaB = new MsgGetMailData();
-                                ProtoReader.NoteObject(schemaB, reader);
-                                obj = schemaB;
+                                global::game.service.data.MsgGetMailData created = new MsgGetMailData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaC = reader.ReadInt32();
-                            obj.CharacterId = schemaC;
+                            int value = reader.ReadInt32();
+                            obj.CharacterId = value;
                             continue;
                         }
                         case 2:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetMailData schemaD = new MsgGetMailData();
-                                ProtoReader.NoteObject(schemaD, reader);
-                                obj = schemaD;
+                                global::game.service.data.MsgGetMailData created = new MsgGetMailData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int schemaE = reader.ReadInt32();
-                            obj.MailId = schemaE;
+                            int value = reader.ReadInt32();
+                            obj.MailId = value;
                             continue;
                         }
                         default:
                         {
                             if ((obj == null)) {
-                                global::game.service.data.MsgGetMailData schemaF = new MsgGetMailData();
-                                ProtoReader.NoteObject(schemaF, reader);
-                                obj = schemaF;
+                                global::game.service.data.MsgGetMailData created = new MsgGetMailData();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             continue;
@@ -1019,9 +1019,9 @@ namespace game.service.data {
                 // Reached only when no field was read at all. It still returns a registered,
                 // default-valued object.
                 if ((obj == null)) {
-                    global::game.service.data.MsgGetMailData schemaG = new MsgGetMailData();
-                    ProtoReader.NoteObject(schemaG, reader);
-                    obj = schemaG;
+                    global::game.service.data.MsgGetMailData created = new MsgGetMailData();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 return obj;
             }
