@@ -45,35 +45,35 @@ namespace game.service.data
                             // Repeated message field. Items are appended to the list the instance
                             // already holds, so decoding into an existing object adds to its
                             // rounds rather than replacing them.
-                            var __key = instance.FightRoleInfo;
+                            var list = instance.FightRoleInfo;
                             // If FightRoleInfo is null, a new list is built here but never
                             // assigned back to the instance. The decoded items go only into that
                             // local list.
-                            if (__key == null)
+                            if (list == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructFightRoleInitInfo>();
+                                list = new global::System.Collections.Generic.List<global::game.service.data.StructFightRoleInitInfo>();
                             }
                             // The current field number is kept so the loop below can consume
                             // consecutive entries with the same tag in one pass. Entries that are
                             // not adjacent re-enter this case and are appended the same way.
-                            int __fieldNumber = source.FieldNumber;
+                            int field = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::game.service.data.StructFightRoleInitInfo> __item = __key;
+                                global::System.Collections.Generic.List<global::game.service.data.StructFightRoleInitInfo> items = list;
                                 // StartSubItem and EndSubItem bound the length-prefixed child
                                 // message. Every StartSubItem needs its matching EndSubItem, or
                                 // the reader's position and nesting go out of step for all later
                                 // fields.
-                                var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
                                 // Passing null makes the nested Read create a fresh element for
                                 // each entry, so entries never share an object.
-                                global::game.service.data.StructFightRoleInitInfo __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructFightRoleInitInfo)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
-                                __item.Add(__value);
+                                global::game.service.data.StructFightRoleInitInfo item = global::game.service.data.GameProtocols.Read((global::game.service.data.StructFightRoleInitInfo)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                items.Add(item);
                             }
-                            while (source.TryReadFieldHeader(__fieldNumber));
+                            while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     case 4:
@@ -81,23 +81,23 @@ namespace game.service.data
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Same packing as field 3. Existing FightRoundGroup items are kept and
                             // new rounds are appended after them.
-                            var __key = instance.FightRoundGroup;
-                            if (__key == null)
+                            var list = instance.FightRoundGroup;
+                            if (list == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructRoundInfo>();
+                                list = new global::System.Collections.Generic.List<global::game.service.data.StructRoundInfo>();
                             }
-                            int __fieldNumber = source.FieldNumber;
+                            int field = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::game.service.data.StructRoundInfo> __item = __key;
-                                var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::game.service.data.StructRoundInfo> items = list;
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::game.service.data.StructRoundInfo __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructRoundInfo)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
-                                __item.Add(__value);
+                                global::game.service.data.StructRoundInfo item = global::game.service.data.GameProtocols.Read((global::game.service.data.StructRoundInfo)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                items.Add(item);
                             }
-                            while (source.TryReadFieldHeader(__fieldNumber));
+                            while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     case 5:
@@ -137,23 +137,23 @@ namespace game.service.data
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Loot entries are appended to any existing LootInfo list, one decoded
                             // StructLootInfo per wire entry.
-                            var __key = instance.LootInfo;
-                            if (__key == null)
+                            var list = instance.LootInfo;
+                            if (list == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructLootInfo>();
+                                list = new global::System.Collections.Generic.List<global::game.service.data.StructLootInfo>();
                             }
-                            int __fieldNumber = source.FieldNumber;
+                            int field = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::game.service.data.StructLootInfo> __item = __key;
-                                var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::game.service.data.StructLootInfo> items = list;
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::game.service.data.StructLootInfo __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructLootInfo)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
-                                __item.Add(__value);
+                                global::game.service.data.StructLootInfo item = global::game.service.data.GameProtocols.Read((global::game.service.data.StructLootInfo)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                items.Add(item);
                             }
-                            while (source.TryReadFieldHeader(__fieldNumber));
+                            while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     case 9:
@@ -161,23 +161,23 @@ namespace game.service.data
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFightResult(), source);
                             // Skill proficiency entries are appended in wire order to the existing
                             // SkillProficiency list.
-                            var __key = instance.SkillProficiency;
-                            if (__key == null)
+                            var list = instance.SkillProficiency;
+                            if (list == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructSkillProficiency>();
+                                list = new global::System.Collections.Generic.List<global::game.service.data.StructSkillProficiency>();
                             }
-                            int __fieldNumber = source.FieldNumber;
+                            int field = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::game.service.data.StructSkillProficiency> __item = __key;
-                                var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::game.service.data.StructSkillProficiency> items = list;
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::game.service.data.StructSkillProficiency __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructSkillProficiency)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
-                                __item.Add(__value);
+                                global::game.service.data.StructSkillProficiency item = global::game.service.data.GameProtocols.Read((global::game.service.data.StructSkillProficiency)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                items.Add(item);
                             }
-                            while (source.TryReadFieldHeader(__fieldNumber));
+                            while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     case 10:
@@ -513,23 +513,23 @@ namespace game.service.data
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgFinishRoleTaskResult(), source);
                             // Reward items are appended to an existing AwardItems list, one
                             // StructMailItem per consecutive field 9 entry.
-                            var __key = instance.AwardItems;
-                            if (__key == null)
+                            var list = instance.AwardItems;
+                            if (list == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructMailItem>();
+                                list = new global::System.Collections.Generic.List<global::game.service.data.StructMailItem>();
                             }
-                            int __fieldNumber = source.FieldNumber;
+                            int field = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::game.service.data.StructMailItem> __item = __key;
-                                var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::game.service.data.StructMailItem> items = list;
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::game.service.data.StructMailItem __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructMailItem)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
-                                __item.Add(__value);
+                                global::game.service.data.StructMailItem item = global::game.service.data.GameProtocols.Read((global::game.service.data.StructMailItem)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                items.Add(item);
                             }
-                            while (source.TryReadFieldHeader(__fieldNumber));
+                            while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     case 10:
@@ -751,23 +751,23 @@ namespace game.service.data
                             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::game.service.data.MsgGetActivityAwardResult(), source);
                             // Mail items are appended to an existing MailItems list, one
                             // StructMailItem per consecutive field 8 entry.
-                            var __key = instance.MailItems;
-                            if (__key == null)
+                            var list = instance.MailItems;
+                            if (list == null)
                             {
-                                __key = new global::System.Collections.Generic.List<global::game.service.data.StructMailItem>();
+                                list = new global::System.Collections.Generic.List<global::game.service.data.StructMailItem>();
                             }
-                            int __fieldNumber = source.FieldNumber;
+                            int field = source.FieldNumber;
 
                             do
                             {
-                                global::System.Collections.Generic.List<global::game.service.data.StructMailItem> __item = __key;
-                                var __obj = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::System.Collections.Generic.List<global::game.service.data.StructMailItem> items = list;
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-                                global::game.service.data.StructMailItem __value = global::game.service.data.GameProtocols.Read((global::game.service.data.StructMailItem)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(__obj, source);
-                                __item.Add(__value);
+                                global::game.service.data.StructMailItem item = global::game.service.data.GameProtocols.Read((global::game.service.data.StructMailItem)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                items.Add(item);
                             }
-                            while (source.TryReadFieldHeader(__fieldNumber));
+                            while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     default:

@@ -910,13 +910,13 @@ ProtoBuf.ProtoReader.NoteObject(_temp, source);
             // the outer loop, so at least one entry is always decoded here.
             do {
 		global::game.service.data.StructRankingInfo _subitem;
-		var _token_4931 = ProtoBuf.ProtoReader.StartSubItem(source);
+		var token = ProtoBuf.ProtoReader.StartSubItem(source);
 		// Each entry is read into a fresh object by passing null, so no entry can share state with
 		// an earlier one.
 		_subitem = Read((global::game.service.data.StructRankingInfo)null, source);
 		// EndSubItem must pair with the StartSubItem above, or the reader's length tracking for
 		// the enclosing message goes out of step and later fields are misread.
-		ProtoBuf.ProtoReader.EndSubItem(_token_4931, source);
+		ProtoBuf.ProtoReader.EndSubItem(token, source);
 		_item.Add(_subitem);
             } while (source.TryReadFieldHeader(_read_field));
                   continue;

@@ -398,10 +398,10 @@ namespace game.service.data {
             }
             // Coin and StrengthenReturn follow the same rule: 0 is not written. A reader that
             // receives neither field keeps its defaults, which look like a zero result.
-            int cOin = instance.Coin;
-            if (cOin != 0) {
+            int coin = instance.Coin;
+            if (coin != 0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(cOin, dest);
+                ProtoWriter.WriteInt32(coin, dest);
             }
             int sRR = instance.StrengthenReturn;
             if (sRR != 0) {

@@ -110,50 +110,50 @@ namespace game.service.data
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncFightInfoResult(), reader);
-                        int iReadWireTypeFieldNumber = reader.ReadInt32();
+                        int value = reader.ReadInt32();
                         // The value is stored even when it is 0. An explicit zero on the wire does
                         // overwrite a merged value, even though the writer never produces one.
-                        obj.FightCounts = iReadWireTypeFieldNumber;
+                        obj.FightCounts = value;
                         break;
                     }
                     case 3:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncFightInfoResult(), reader);
-                        int iReadWireTypeFieldNumber0 = reader.ReadInt32();
-                        obj.FightAverage = iReadWireTypeFieldNumber0;
+                        int value = reader.ReadInt32();
+                        obj.FightAverage = value;
                         break;
                     }
                     case 4:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncFightInfoResult(), reader);
-                        int iReadWireTypeFieldNumber1 = reader.ReadInt32();
-                        obj.FightWinOdds = iReadWireTypeFieldNumber1;
+                        int value = reader.ReadInt32();
+                        obj.FightWinOdds = value;
                         break;
                     }
                     case 5:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncFightInfoResult(), reader);
-                        int iReadWireTypeFieldNumber2 = reader.ReadInt32();
-                        obj.FightDropOdds = iReadWireTypeFieldNumber2;
+                        int value = reader.ReadInt32();
+                        obj.FightDropOdds = value;
                         break;
                     }
                     case 6:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncFightInfoResult(), reader);
-                        int iReadWireTypeFieldNumber3 = reader.ReadInt32();
-                        obj.FightDropExp = iReadWireTypeFieldNumber3;
+                        int value = reader.ReadInt32();
+                        obj.FightDropExp = value;
                         break;
                     }
                     case 7:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncFightInfoResult(), reader);
-                        int iReadWireTypeFieldNumber4 = reader.ReadInt32();
-                        obj.FightDropCoin = iReadWireTypeFieldNumber4;
+                        int value = reader.ReadInt32();
+                        obj.FightDropCoin = value;
                         break;
                     }
                     default:
@@ -332,16 +332,16 @@ namespace game.service.data
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncGuildRequestBackResult(), reader);
-                        int iReadWireTypeFieldNumber = reader.ReadInt32();
-                        obj.GuildId = iReadWireTypeFieldNumber;
+                        int value = reader.ReadInt32();
+                        obj.GuildId = value;
                         break;
                     }
                     case 4:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncGuildRequestBackResult(), reader);
-                        int iReadWireTypeFieldNumber0 = reader.ReadInt32();
-                        obj.RequestResult = iReadWireTypeFieldNumber0;
+                        int value = reader.ReadInt32();
+                        obj.RequestResult = value;
                         break;
                     }
                     default:
@@ -431,7 +431,7 @@ namespace game.service.data
                         // The field number is remembered so the inner loop can consume a run of
                         // consecutive field 3 entries in one pass. Entries that are not adjacent
                         // come back through the outer switch and take this path again.
-                        int OldFieldNumber143 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             System.Collections.Generic.List<StructGuildRequestInfo> _item = _RequestInfo;
@@ -443,7 +443,7 @@ namespace game.service.data
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             _item.Add(requestInfoItem);
                         }
-                        while(reader.TryReadFieldHeader(OldFieldNumber143));
+                        while(reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     default:
@@ -572,8 +572,8 @@ namespace game.service.data
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncPetSoulResult(), reader);
-                        int iReadWireTypeFieldNumber = reader.ReadInt32();
-                        obj.PetSoul = iReadWireTypeFieldNumber;
+                        int value = reader.ReadInt32();
+                        obj.PetSoul = value;
                         break;
                     }
                     default:
@@ -633,8 +633,8 @@ namespace game.service.data
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncRoleCoinResult(), reader);
-                        int iReadWireTypeFieldNumber = reader.ReadInt32();
-                        obj.Coin = iReadWireTypeFieldNumber;
+                        int value = reader.ReadInt32();
+                        obj.Coin = value;
                         break;
                     }
                     default:
@@ -700,16 +700,16 @@ namespace game.service.data
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncRoleExpResult(), reader);
-                        int iReadWireTypeFieldNumber = reader.ReadInt32();
-                        obj.Exp = iReadWireTypeFieldNumber;
+                        int value = reader.ReadInt32();
+                        obj.Exp = value;
                         break;
                     }
                     case 3:
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncRoleExpResult(), reader);
-                        int iReadWireTypeFieldNumber0 = reader.ReadInt32();
-                        obj.MaxExp = iReadWireTypeFieldNumber0;
+                        int value = reader.ReadInt32();
+                        obj.MaxExp = value;
                         break;
                     }
                     default:
@@ -769,8 +769,8 @@ namespace game.service.data
                     {
                         if(obj == null)
                             ProtoBuf.ProtoReader.NoteObject(obj = new MsgSyncRoleFightPowerResult(), reader);
-                        int iReadWireTypeFieldNumber = reader.ReadInt32();
-                        obj.FightPower = iReadWireTypeFieldNumber;
+                        int value = reader.ReadInt32();
+                        obj.FightPower = value;
                         break;
                     }
                     default:

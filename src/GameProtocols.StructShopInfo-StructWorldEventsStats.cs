@@ -28,9 +28,9 @@ namespace game.service.data
                     // tracking see it during nested reads.
                     if ((object) instance == null)
                     {
-                        StructShopInfo local = new StructShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructShopInfo created = new StructShopInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     List<game.service.data.StructShopItemInfo> shopItems = instance.ShopItems;
                     if (shopItems == null)
@@ -61,9 +61,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructShopInfo local2 = new StructShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructShopInfo created = new StructShopInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -73,9 +73,9 @@ namespace game.service.data
             // get null back.
             if ((object) instance == null)
             {
-                StructShopInfo local3 = new StructShopInfo();
-                ProtoBuf.ProtoReader.NoteObject(local3, source);
-                instance = local3;
+                StructShopInfo created = new StructShopInfo();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -196,9 +196,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.Id = source.ReadInt32();
                     break;
@@ -207,9 +207,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local2 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.MoneyType = source.ReadInt32();
                     break;
@@ -218,9 +218,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local3 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.Price = source.ReadInt32();
                     break;
@@ -229,9 +229,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local4 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.ItemTempletId = source.ReadInt32();
                     break;
@@ -240,9 +240,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local5 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.ItemQuailty = source.ReadInt32();
                     break;
@@ -251,9 +251,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local6 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local6, source);
-                        instance = local6;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.ItemType = source.ReadInt32();
                     break;
@@ -262,9 +262,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local7 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.Level = source.ReadInt32();
                     break;
@@ -273,9 +273,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local8 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local8, source);
-                        instance = local8;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.Counts = source.ReadInt32();
                     break;
@@ -284,9 +284,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local9 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local9, source);
-                        instance = local9;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.RemainCounts = source.ReadInt32();
                     break;
@@ -295,9 +295,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local10 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local10, source);
-                        instance = local10;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.Rebate = source.ReadInt32();
                     break;
@@ -306,9 +306,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local11 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local11, source);
-                        instance = local11;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.IsInstance = source.ReadInt32();
                     break;
@@ -317,31 +317,31 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local12 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local12, source);
-                        instance = local12;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     game.service.data.SturctItemInfo itemInfo = instance.ItemInfo;
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing ItemInfo is passed in, so a repeated field 12 merges into the
                     // object already held rather than replacing it.
-                    game.service.data.SturctItemInfo local13 = Read(itemInfo, source);
+                    game.service.data.SturctItemInfo result = Read(itemInfo, source);
                     ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                    game.service.data.SturctItemInfo local = local13;
+                    game.service.data.SturctItemInfo merged = result;
                     // The current ItemInfo is only replaced by a non-null result, so an earlier
                     // value is kept otherwise.
-                    if (local != null)
+                    if (merged != null)
                     {
-                        instance.ItemInfo = local;
+                        instance.ItemInfo = merged;
                     }
                     break;
                 }
                 default:
                     if ((object) instance == null)
                     {
-                        StructShopItemInfo local14 = new StructShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local14, source);
-                        instance = local14;
+                        StructShopItemInfo created = new StructShopItemInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -349,9 +349,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructShopItemInfo local15 = new StructShopItemInfo();
-                ProtoBuf.ProtoReader.NoteObject(local15, source);
-                instance = local15;
+                StructShopItemInfo created = new StructShopItemInfo();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -401,9 +401,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillInfo local = new StructSkillInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructSkillInfo created = new StructSkillInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.SkillId = source.ReadInt32();
                     break;
@@ -412,9 +412,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillInfo local2 = new StructSkillInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructSkillInfo created = new StructSkillInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.SkillpropertyId = source.ReadInt32();
                     break;
@@ -423,9 +423,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillInfo local3 = new StructSkillInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructSkillInfo created = new StructSkillInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.Proficiency = source.ReadInt32();
                     break;
@@ -433,9 +433,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructSkillInfo local4 = new StructSkillInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        StructSkillInfo created = new StructSkillInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -443,9 +443,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructSkillInfo local5 = new StructSkillInfo();
-                ProtoBuf.ProtoReader.NoteObject(local5, source);
-                instance = local5;
+                StructSkillInfo created = new StructSkillInfo();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -502,9 +502,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillProficiency local = new StructSkillProficiency();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructSkillProficiency created = new StructSkillProficiency();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.SkillId = source.ReadInt32();
                     break;
@@ -513,9 +513,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillProficiency local2 = new StructSkillProficiency();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructSkillProficiency created = new StructSkillProficiency();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.AddProficiency = source.ReadInt32();
                     break;
@@ -524,9 +524,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillProficiency local3 = new StructSkillProficiency();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructSkillProficiency created = new StructSkillProficiency();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.OldLevel = source.ReadInt32();
                     break;
@@ -535,9 +535,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructSkillProficiency local4 = new StructSkillProficiency();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        StructSkillProficiency created = new StructSkillProficiency();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.NewLevel = source.ReadInt32();
                     break;
@@ -545,9 +545,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructSkillProficiency local5 = new StructSkillProficiency();
-                        ProtoBuf.ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        StructSkillProficiency created = new StructSkillProficiency();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -555,9 +555,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructSkillProficiency local6 = new StructSkillProficiency();
-                ProtoBuf.ProtoReader.NoteObject(local6, source);
-                instance = local6;
+                StructSkillProficiency created = new StructSkillProficiency();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -640,9 +640,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.TaskType = source.ReadInt32();
                     break;
@@ -651,9 +651,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local2 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.TaskMainId = source.ReadInt32();
                     break;
@@ -662,9 +662,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local3 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.TaskSubId = source.ReadInt32();
                     break;
@@ -673,9 +673,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local4 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.TaskStatus = source.ReadInt32();
                     break;
@@ -684,9 +684,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local5 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.CompleteValue = source.ReadInt32();
                     break;
@@ -695,9 +695,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local6 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local6, source);
-                        instance = local6;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.AcceptTime = source.ReadInt32();
                     break;
@@ -706,9 +706,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local7 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     List<int> allFinishTaskRole = instance.AllFinishTaskRole;
                     if (allFinishTaskRole == null)
@@ -745,9 +745,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructTaskInfo local8 = new StructTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject(local8, source);
-                        instance = local8;
+                        StructTaskInfo created = new StructTaskInfo();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -755,9 +755,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructTaskInfo local9 = new StructTaskInfo();
-                ProtoBuf.ProtoReader.NoteObject(local9, source);
-                instance = local9;
+                StructTaskInfo created = new StructTaskInfo();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -814,9 +814,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTiggerBuff local = new StructTiggerBuff();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructTiggerBuff created = new StructTiggerBuff();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.BUFFId = source.ReadInt32();
                     break;
@@ -825,9 +825,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTiggerBuff local2 = new StructTiggerBuff();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructTiggerBuff created = new StructTiggerBuff();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.EffectType = source.ReadInt32();
                     break;
@@ -836,9 +836,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTiggerBuff local3 = new StructTiggerBuff();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructTiggerBuff created = new StructTiggerBuff();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.EffectSubType = source.ReadInt32();
                     break;
@@ -847,9 +847,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructTiggerBuff local4 = new StructTiggerBuff();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        StructTiggerBuff created = new StructTiggerBuff();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.EffectValue = source.ReadInt32();
                     break;
@@ -857,9 +857,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructTiggerBuff local5 = new StructTiggerBuff();
-                        ProtoBuf.ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        StructTiggerBuff created = new StructTiggerBuff();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -867,9 +867,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructTiggerBuff local6 = new StructTiggerBuff();
-                ProtoBuf.ProtoReader.NoteObject(local6, source);
-                instance = local6;
+                StructTiggerBuff created = new StructTiggerBuff();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -914,9 +914,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructUserRequestGuild local = new StructUserRequestGuild();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructUserRequestGuild created = new StructUserRequestGuild();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.GuildId = source.ReadInt32();
                     break;
@@ -925,9 +925,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructUserRequestGuild local2 = new StructUserRequestGuild();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructUserRequestGuild created = new StructUserRequestGuild();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.RequestTime = source.ReadInt32();
                     break;
@@ -935,9 +935,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructUserRequestGuild local3 = new StructUserRequestGuild();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructUserRequestGuild created = new StructUserRequestGuild();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -945,9 +945,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructUserRequestGuild local4 = new StructUserRequestGuild();
-                ProtoBuf.ProtoReader.NoteObject(local4, source);
-                instance = local4;
+                StructUserRequestGuild created = new StructUserRequestGuild();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -992,9 +992,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructWorldEventsStats local = new StructWorldEventsStats();
-                        ProtoBuf.ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        StructWorldEventsStats created = new StructWorldEventsStats();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.EventsId = source.ReadInt32();
                     break;
@@ -1003,9 +1003,9 @@ namespace game.service.data
                 {
                     if ((object) instance == null)
                     {
-                        StructWorldEventsStats local2 = new StructWorldEventsStats();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        StructWorldEventsStats created = new StructWorldEventsStats();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.EventsStats = source.ReadInt32();
                     break;
@@ -1013,9 +1013,9 @@ namespace game.service.data
                 default:
                     if ((object) instance == null)
                     {
-                        StructWorldEventsStats local3 = new StructWorldEventsStats();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        StructWorldEventsStats created = new StructWorldEventsStats();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -1023,9 +1023,9 @@ namespace game.service.data
             }
             if ((object) instance == null)
             {
-                StructWorldEventsStats local4 = new StructWorldEventsStats();
-                ProtoBuf.ProtoReader.NoteObject(local4, source);
-                instance = local4;
+                StructWorldEventsStats created = new StructWorldEventsStats();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
